@@ -9,12 +9,10 @@
  * SetAllConfig pushes it to every hook.
  */
 using DBHelper;
-using DBHelper.NewDataResourcesTableAdapters;
 using Domain;
 using LogHelper;
 using Newtonsoft.Json;
 using QuaravioComponents;
-using ZentaRo.Model.Constants;
 using ZentaRo.Model.Enum;
 using ZentaRo.Utils;
 using GallaLor.FileHelper;
@@ -22,7 +20,6 @@ using GallaLor.Model;
 using SerialHelper;
 using System.Data;
 using System.Reflection;
-using static ZentaRo.Model.Constants.ToolFunction;
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
 using Serilog;
 using System.Text;
@@ -101,6 +98,7 @@ namespace GallaLor
             GallaLorModel = new EllaNixModel();
             IsMdiContainer = true;
             dockPanel.AllowEndUserDocking = false;
+            dockPanel.Theme = new PlainTheme();
             //添加各个功能窗口
             var power = new FormPower();
             // Each panel is shown as a document tab with its close button hidden, and end-user
@@ -136,7 +134,10 @@ namespace GallaLor
             ber.Show(dockPanel, DockState.Document);
             ber.CloseButton = false;
 
-          
+            var txTone = new FormTXTone();
+            txTone.Show(dockPanel, DockState.Document);
+            txTone.CloseButton = false;
+
 
             var log = new FormLog();
             log.Show(dockPanel, DockState.DockBottom);

@@ -12,7 +12,6 @@ using DBHelper;
 
 using System.Windows.Forms;
 using SerialHelper;
-using GallaLor.Config;
 using WeifenLuo.WinFormsUI.Docking;
 using Serilog.Context;
 

@@ -5,7 +5,6 @@
  * always returns identical text. The getters cover channels V1–V4 of the V1 group, V1–V2 of the V2
  * group and V1–V6 of the U1 group. They keep no state, so they can be called in any order.
  */
-using DualRadio;
 using Newtonsoft.Json;
 using System.Windows.Forms;
 using WeifenLuo.WinFormsUI.Docking;

@@ -13,12 +13,8 @@ using ZentaRo.Utils;
 using System.Drawing.Text;
 using System.Windows.Forms;
 using GallaLor.Model;
-using ZentaRo.Core;
 using LogHelper;
 using System.IO.Ports;
-using ZentaRo.Utils.UI;
-using ZentaRo.Component;
-using System.Reflection.Emit;
 using WeifenLuo.WinFormsUI.Docking;
 
 namespace GallaLor
@@ -28,6 +24,102 @@ namespace GallaLor
     /// </summary>
     public partial class FormFreqDeviation_Dig : DockContent
     {
+        bool IsInit = false;
+
+        private Dictionary<NumericUpDown, (TrackBar Trackbar, Func<string> sendValueStr, Action<int> updateModel, string prefix)> _FreqDeviationMappings;
+
+        public FormFreqDeviation_Dig()
+        {
+            InitializeComponent();
+            Form1.FormFrequency_DigSetConfig = SetConfig;
+            Init_BindData();
+            InitFreqDeviationNumericUpDownControls();
+        }
+
+        public void SetConfig()
+        {
+            try
+            {
+                this.Invoke(() => Init_BindData());
+            }
+            catch (Exception ex)
+            {
+                Logs.Error(ex.ToString());
+            }
+        }
+
+        void Init_BindData()
+        {
+            IsInit = true;
+            this.BindModelControls(Form1.GallaLorModel.FreqDeviation_Dig);
+            IsInit = false;
+        }
+
+        bool CommissioningMode()
+        {
+            if (!Form1.IsEnter)
+            {
+                MessageBox.Show("请先进入调测模式！");
+            }
+            return Form1.IsEnter;
+        }
+
+        private bool CancelLaunch()
+        {
+            if (CommissioningMode())
+            {
+                SerialOperation.DataSend("01870006");
+                return true;
+            }
+            return false;
+        }
+
+        private void HandleNumValueChanged(NumericUpDown numericUpDown, TrackBar trackBar, string sendValueStr, Action<int> updateModel, string prefix)
+        {
+            if (numericUpDown.Value != trackBar.Value)
+            {
+                trackBar.Value = Convert.ToInt32(numericUpDown.Value);
+            }
+
+            updateModel(trackBar.Value);
+
+            if (!IsInit && CommissioningMode())
+            {
+                SerialOperation.DataSend("01870106" + prefix + sendValueStr);
+            }
+        }
+
+        private void FreqDeviation_ValueChanged(object? sender, EventArgs e)
+        {
+            if (sender is NumericUpDown numericUpDown && _FreqDeviationMappings.TryGetValue(numericUpDown, out var map))
+            {
+                HandleNumValueChanged(numericUpDown, map.Trackbar, map.sendValueStr(), map.updateModel, map.prefix);
+            }
+        }
+
+        void Trackbar_ValueChanged(object? sender, EventArgs e)
+        {
+            if (sender is TrackBar tb && _FreqDeviationMappings != null && _FreqDeviationMappings.Any(l => l.Value.Trackbar == tb))
+            {
+                var found = _FreqDeviationMappings.First(l => l.Value.Trackbar == tb);
+                found.Key.TextChanged -= FreqDeviation_ValueChanged;
+                if (found.Key.Value != tb.Value)
+                {
+                    found.Key.Value = tb.Value;
+                }
+                found.Key.TextChanged += FreqDeviation_ValueChanged;
+            }
+        }
+
+        void Trackbar_MouseLeave(object? sender, EventArgs e)
+        {
+            if (sender is TrackBar tb && _FreqDeviationMappings != null && _FreqDeviationMappings.Any(l => l.Value.Trackbar == tb))
+            {
+                var found = _FreqDeviationMappings.First(l => l.Value.Trackbar == tb);
+                HandleNumValueChanged(found.Key, tb, found.Value.sendValueStr(), found.Value.updateModel, found.Value.prefix);
+            }
+        }
+
         /// <summary>
         /// 初始化 频偏调测 所有控件
         /// </summary>
@@ -163,7 +255,7 @@ namespace GallaLor
                 if (SerialOperation.DataSend(cmd))
                 {
                     // 设置读写状态
-                    Form1.CurrentReadingStatus = ReadingStatus.TransmissionFrequencyOffsetDebuggingValueReading;
+                    Form1.CurrentReadingStatus = ReadingStatus.RT_Freq_DIG;
                     // The reading status and the null AllBytes are set only when DataSend returns
                     // true. After a failed send, Form1 keeps whatever status and bytes it had
                     // before.

@@ -13,7 +13,6 @@ using GallaLor.Comm;
 using GallaLor.Model;
 using SerialHelper;
 using System.Reactive.Subjects;
-using ValueType = GallaLor.Ui.ValueType;
 
 namespace GallaLor
 {
@@ -117,7 +116,7 @@ namespace GallaLor
                 string s = "010A0306";//指令
                 if (SerialHelper.SerialOperation.DataSend(s))
                 {
-                    Form1.CurrentReadingStatus = Domain.ReadingStatus.频偏校准;
+                    Form1.CurrentReadingStatus = Domain.ReadingStatus.BT_TC;
                     Form1.AllBytes = null;
                 }
             }
@@ -233,8 +232,8 @@ namespace GallaLor
 
                 if (commUtil._Mappings_sendValueStr.TryGetValue(control.Key, out var value))
                 {
-                    value.trackbar.ValueChanged += commUtil.Trackbar_ValueChanged;
-                    value.trackbar.MouseUp += commUtil.Trackbar_MouseLeave;
+                    value.trackBar.ValueChanged += commUtil.Trackbar_ValueChanged;
+                    value.trackBar.MouseUp += commUtil.Trackbar_MouseLeave;
                 }
             }
         }
@@ -345,7 +344,7 @@ namespace GallaLor
         /// </summary>
         private void noScrollNumericUpDown2_ValueChanged(object sender, EventArgs e)
         {
-            Form1.GallaLorModel.FreqError.V1_TXFreq = noScrollNumericUpDown2.Value;
+            Form1.GallaLorModel.FreqError.V2_TXFreq = noScrollNumericUpDown2.Value;
             if (!commUtil.IsInit)
             {
                 // The default 240.125 gives 240125000, paired with the error in txt_V2_1.

@@ -10,7 +10,6 @@
  */
 using Domain;
 using DBHelper;
-using GallaLor.Base;
 using SerialHelper;
 using System.Collections.Generic;
 using System.Windows.Forms;

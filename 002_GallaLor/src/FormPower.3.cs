@@ -9,7 +9,6 @@
 using Domain;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
-using RBTuner;
 using QuaravioComponents;
 using Serilog;
 using WeifenLuo.WinFormsUI.Docking;

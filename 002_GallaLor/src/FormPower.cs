@@ -430,7 +430,7 @@ namespace GallaLor
                 // Form1.AllBytes; if the send fails, the reading state is left untouched.
                 if (SerialOperation.DataSend("01030306"))
                 {
-                    Form1.CurrentReadingStatus = ReadingStatus.Reading;
+                    Form1.CurrentReadingStatus = ReadingStatus.Power;
                     Form1.AllBytes = null;
                 }
 

@@ -28,16 +28,16 @@ namespace GallaLor
             {
                 // The slider is written only when it differs, so a value that came from the slider
                 // handler stops here instead of being set again.
-                if (nmrudict.Value != item.tb.Value)
+                if (nmrudict.Value != item.trackBar.Value)
                 {
                     // Convert.ToInt32 rounds a decimal to the nearest integer with ties to even,
                     // so 2.5 becomes 2 and 3.5 becomes 4. The result must lie within the slider's
                     // Minimum and Maximum, or TrackBar throws.
-                    item.tb.Value = Convert.ToInt32(nmrudict.Value);
+                    item.trackBar.Value = Convert.ToInt32(nmrudict.Value);
                 }
                 // The action receives the slider's integer value rather than the decimal. It runs
                 // on every numeric change, even when the slider already matched.
-                item.action(item.tb.Value);
+                item.action(item.trackBar.Value);
             }
         }
 
@@ -46,12 +46,12 @@ namespace GallaLor
             TrackBar? tb = sender as TrackBar;
             // The slider is found by scanning the dictionary values, because the dictionary is
             // keyed by the numeric control. A slider with no entry is ignored.
-            if (tb is not null && commUtil._Mappings_sendValueStr is not null && commUtil._Mappings_sendValueStr.Any(l => l.Value.tb == tb))
+            if (tb is not null && commUtil._Mappings_sendValueStr is not null && commUtil._Mappings_sendValueStr.Any(l => l.Value.trackBar == tb))
             {
 
                 // The Any check above guarantees a match, so the default empty pair from
                 // FirstOrDefault is never reached here.
-                var item = commUtil._Mappings_sendValueStr.FirstOrDefault(l => l.Value.tb == tb);
+                var item = commUtil._Mappings_sendValueStr.FirstOrDefault(l => l.Value.trackBar == tb);
                 // Writing back only a differing value avoids a redundant set. Setting the numeric
                 // control's Value raises its ValueChanged event.
                 if (item.Key.Value != tb.Value) item.Key.Value = tb.Value;

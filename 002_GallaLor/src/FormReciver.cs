@@ -12,7 +12,7 @@
 using System;
 using System.Windows.Forms;
 using Domain;
-using RetevisComponents;
+using QuaravioComponents;
 using ZentaRo.Utils;
 using Serilog;
 using SerialHelper;
@@ -389,7 +389,7 @@ namespace GallaLor
                 {
                     // Marks a squelch read as pending and resets AllBytes to null. Both are fields
                     // of Form1, not state kept by this panel.
-                    Form1.CurrentReadingStatus = ReadingStatus.ReadingSql;
+                    Form1.CurrentReadingStatus = ReadingStatus.RXSQT;
                     Form1.AllBytes = null;
                 }
             }
@@ -439,7 +439,7 @@ namespace GallaLor
                 {
                     // The only difference from the squelch read is that it records ReadingRssi
                     // instead of ReadingSql. AllBytes is again reset to null.
-                    Form1.CurrentReadingStatus = ReadingStatus.ReadingRssi;
+                    Form1.CurrentReadingStatus = ReadingStatus.W_STA;
                     Form1.AllBytes = null;
                 }
             }

@@ -102,7 +102,7 @@ namespace GallaLor
             // clears Form1.AllBytes; a failed send leaves that shared state as it was.
             if (SerialOperation.DataSend("010B0306"))
             {
-                Form1.CurrentReadingStatus = ReadingStatus.FMKTone;
+                Form1.CurrentReadingStatus = ReadingStatus.BFO_T;
 
                 Form1.AllBytes = null;
             }

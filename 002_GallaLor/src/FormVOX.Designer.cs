@@ -7,17 +7,17 @@ namespace GallaLor
         private void InitializeComponent()
         {
             this.groupBox4 = new System.Windows.Forms.GroupBox();
-            this.noScrollTrackBar2 = new RetevisComponents.NoScrollTrackBar();
-            this.noScrollTrackBar1 = new RetevisComponents.NoScrollTrackBar();
-            this.U1_trackBar_1 = new RetevisComponents.NoScrollTrackBar();
+            this.noScrollTrackBar2 = new QuaravioComponents.NoScrollTrackBar();
+            this.noScrollTrackBar1 = new QuaravioComponents.NoScrollTrackBar();
+            this.U1_trackBar_1 = new QuaravioComponents.NoScrollTrackBar();
             this.Btn_CloseVOX = new System.Windows.Forms.Button();
             this.Btn_DeliveryVOX = new System.Windows.Forms.Button();
             this.Btn_SaveVOX = new System.Windows.Forms.Button();
             this.BtnReadVOX = new System.Windows.Forms.Button();
             this.Btn_OpenVOX = new System.Windows.Forms.Button();
-            this.numericUpDown_Vox_Step = new RetevisComponents.NoScrollNumericUpDown();
-            this.numericUpDown_Vox_Saved = new RetevisComponents.NoScrollNumericUpDown();
-            this.numericUpDown_Vox_ADC = new RetevisComponents.NoScrollNumericUpDown();
+            this.numericUpDown_Vox_Step = new QuaravioComponents.NoScrollNumericUpDown();
+            this.numericUpDown_Vox_Saved = new QuaravioComponents.NoScrollNumericUpDown();
+            this.numericUpDown_Vox_ADC = new QuaravioComponents.NoScrollNumericUpDown();
             this.label1 = new System.Windows.Forms.Label();
             this.label3 = new System.Windows.Forms.Label();
             this.label2 = new System.Windows.Forms.Label();
@@ -203,20 +203,20 @@ namespace GallaLor
         }
 
         private System.Windows.Forms.GroupBox groupBox4;
-        private RetevisComponents.NoScrollTrackBar U1_trackBar_1;
+        private QuaravioComponents.NoScrollTrackBar U1_trackBar_1;
         private System.Windows.Forms.Button Btn_SaveVOX;
         private System.Windows.Forms.Button Btn_DeliveryVOX;
         private System.Windows.Forms.Button BtnReadVOX;
         private System.Windows.Forms.Button Btn_OpenVOX;
-        private RetevisComponents.NoScrollNumericUpDown numericUpDown_Vox_Step;
-        private RetevisComponents.NoScrollNumericUpDown numericUpDown_Vox_Saved;
-        private RetevisComponents.NoScrollNumericUpDown numericUpDown_Vox_ADC;
+        private QuaravioComponents.NoScrollNumericUpDown numericUpDown_Vox_Step;
+        private QuaravioComponents.NoScrollNumericUpDown numericUpDown_Vox_Saved;
+        private QuaravioComponents.NoScrollNumericUpDown numericUpDown_Vox_ADC;
         private System.Windows.Forms.Label label21;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Button Btn_CloseVOX;
         private System.Windows.Forms.Label label3;
         private System.Windows.Forms.Label label1;
-        private RetevisComponents.NoScrollTrackBar noScrollTrackBar1;
-        private RetevisComponents.NoScrollTrackBar noScrollTrackBar2;
+        private QuaravioComponents.NoScrollTrackBar noScrollTrackBar1;
+        private QuaravioComponents.NoScrollTrackBar noScrollTrackBar2;
     }
 }

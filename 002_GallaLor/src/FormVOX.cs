@@ -14,7 +14,7 @@ using Domain;
 using ZentaRo.Model.Attribute;
 using WeifenLuo.WinFormsUI.Docking;
 using Serilog;
-using RetevisComponents;
+using QuaravioComponents;
 using SerialHelper;
 using GallaLor.Comm;
 using GallaLor.Model;
@@ -136,7 +136,7 @@ namespace GallaLor
                 // Reading and AllBytes is cleared. A failed send leaves both as they were.
                 if (SerialOperation.DataSend("01090106"))
                 {
-                    Form1.CurrentReadingStatus = ReadingStatus.Reading;
+                    Form1.CurrentReadingStatus = ReadingStatus.RT_VOX;
                     Form1.AllBytes = null;
                 }
             }

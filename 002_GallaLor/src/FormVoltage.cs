@@ -97,7 +97,7 @@ namespace GallaLor
                 // the reading state and AllBytes untouched.
                 if (SerialOperation.DataSend("0108" + "0106"))
                 {
-                    Form1.CurrentReadingStatus = ReadingStatus.WaitingForVoltage;
+                    Form1.CurrentReadingStatus = ReadingStatus.RT_BAT;
                     Form1.AllBytes = null;
                 }
             }
@@ -178,7 +178,7 @@ namespace GallaLor
                 if (inc.Value != ctrls.trackBar.Value)
                     ctrls.trackBar.Value = Convert.ToInt32(inc.Value);
 
-                ctrls.setAction(ctrls.trackBar.Value);
+                ctrls.action(ctrls.trackBar.Value);
             }
         }
 

@@ -6,7 +6,7 @@
  * movement only copies the value into the box, with the box handler detached. The command for a
  * slider goes out when the pointer leaves it, through the same path as a box change.
  */
-using SerialHelper;
+using GallaLor;
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -14,9 +14,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 
-namespace GallaLor.Comm
+namespace SerialHelper
 {
-    public class CommUtil
+    public partial class CommUtil
     {
 
         /// <summary>

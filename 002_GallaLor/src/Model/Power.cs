@@ -7,8 +7,6 @@
  * groups of four.
  */
 using Domain.Attribute;
-using Domain.Model;
-using ZentaRo.Message;
 using ZentaRo.Model.Attribute;
 using System.ComponentModel.DataAnnotations;
 
