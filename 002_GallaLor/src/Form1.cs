@@ -877,8 +877,8 @@ namespace GallaLor
 
                 if (res1)
                 {
-                    // Opens the port named by the combo box text; serial.CurrentPort is not used
-                    // here.
+                    // Opens the port named by the combo box text, which the port messages name too.
+                    serial.CurrentPort = toolStripComboBox1.Text;
                     res1 = await serial.SerialOpen(toolStripComboBox1.Text);
                 }
                 if (res1)

@@ -227,6 +227,7 @@ namespace GallaLor
                         kvp.Key.Value = tb.Value;
                     }
                     kvp.Key.TextChanged += NumericUpDown_ValueChanged;
+                    kvp.Value.Item2(tb.Value);
                 }
             }
         }

@@ -199,6 +199,7 @@ namespace GallaLor
                 if (kvp.Key.Value != tb.Value)
                     kvp.Key.Value = tb.Value;
                 kvp.Key.TextChanged += NumericUpDown_ValueChanged;
+                kvp.Value.action(tb.Value);
             }
         }
     }

@@ -3,6 +3,8 @@
 // "Protocol" in DESIGN.md) from an in-memory 1367-byte tuning block. Reads return the stored bytes,
 // sends store them, so a send followed by a read shows the same values. The values a radio measures
 // (voltage ADC, RSSI, bit error rate) come from the command line.
+// Panel, voltage and VOX read replies end with the CRC-16 of their values: Form1 waits for more
+// bytes than header and values alone.
 //
 // It sits at one end of a pseudo-terminal pair made by socat; the program under test opens the other
 // end (/dev/ttyUSB9 by default), for example:
@@ -218,13 +220,13 @@ internal static class Program
         {
             case 0x08: // voltage
                 if (command == 0x01)
-                    Reply(Header(f), 0x41, (byte)voltageAdc, (byte)(voltageAdc >> 8), Block[VoltageSaved], Block[VoltageSaved + 1]);
+                    ReplyRead(f, (byte)voltageAdc, (byte)(voltageAdc >> 8), Block[VoltageSaved], Block[VoltageSaved + 1]);
                 else if (command == 0x02)
                     Store(VoltageSaved, payload, 2);
                 return;
             case 0x09: // VOX: 01 read, 03 send, 02 save, 04 open, 05 close
                 if (command == 0x01)
-                    Reply(Header(f), 0x41, 0x00, 0x00, Block[VoxSaved], Block[VoxSaved + 1], Block[VoxStep], Block[VoxStep + 1]);
+                    ReplyRead(f, 0x00, 0x00, Block[VoxSaved], Block[VoxSaved + 1], Block[VoxStep], Block[VoxStep + 1]);
                 else if (command == 0x03 || command == 0x02)
                     Store(VoxSaved, payload, 4);
                 return;
@@ -243,7 +245,7 @@ internal static class Program
         if (Sections.TryGetValue(group, out var section))
         {
             if (command == 0x03)
-                Reply(Header(f), new byte[] { 0x41 }, Block.Skip(section.Offset).Take(section.Length).ToArray());
+                ReplyRead(f, Block.Skip(section.Offset).Take(section.Length).ToArray());
             else if (command == 0x04)
                 Store(section.Offset, payload, section.Length);
         }
@@ -274,6 +276,13 @@ internal static class Program
     }
 
     private static byte[] Header(byte[] f) => new[] { f[0], f[1], f[2], f[3] };
+
+    // A read reply: the request's header, 0x41, the values and their CRC, low byte first.
+    private static void ReplyRead(byte[] f, params byte[] values)
+    {
+        ushort crc = Crc16Modbus(values);
+        Reply(Header(f).Concat(new byte[] { 0x41 }).ToArray(), values, new[] { (byte)crc, (byte)(crc >> 8) });
+    }
 
     private static byte[] BerBytes()
     {
