@@ -1,4 +1,6 @@
+using System.Reflection;
 using GallaLor;
+using GallaLor.FileHelper;
 using GallaLor.Model;
 
 [Collection("App")]
@@ -134,5 +136,22 @@ public class MainWindowTests
         string text = app.Ui(() => log.Text);
         Assert.Contains("打开串口", text);
         Assert.Contains("31300132", text);
+    }
+
+    [Fact]
+    public void SavedConfigurationOpensIntoThePanels()
+    {
+        string path = Path.Combine(Path.GetTempPath(), "gallalor-test-open.json");
+        var saved = new EllaNixModel { Vox = new Vox { VOX_Step = 21 } };
+        saved.Power.Power_V1_Power1 = 66;
+        saved.FreqDeviation_Ana.U1_Freq_Wide = 436.5m;
+        Assert.True(FileReader.WriteJsonFile(saved, path));
+
+        Form1.GallaLorModel = FileReader.ReadJsonFile(path).Single().Value;
+        app.Ui(() => typeof(Form1).GetMethod("SetAllConfig", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(app.Form, null));
+
+        Assert.Equal(66, app.Ui(() => app.Control<NumericUpDown>(app.Panel<FormPower>(), "txt_V1_Power1").Value));
+        Assert.Equal(21, app.Ui(() => app.Control<NumericUpDown>(app.Panel<FormVOX>(), "numericUpDown_Vox_Step").Value));
+        Assert.Equal(436.5m, app.Ui(() => app.Control<NumericUpDown>(app.Panel<FormFreqDeviation>(), "U1_Txt_Freq_Wide").Value));
     }
 }

@@ -1,5 +1,6 @@
 using GallaLor;
 using GallaLor.Model;
+using SerialHelper;
 
 /// <summary>
 /// Each panel's commands against the radio stand-in, in commissioning mode. A send followed by a
@@ -210,6 +211,22 @@ public class PanelTests : IDisposable
         app.Radio.WaitFrame("01 0B 00 06");
         SetValue(tone, "StepValue_1", 3);
         Assert.Equal(3, app.Ui(() => app.Control<NumericUpDown>(tone, "txt_U1_TXTone15").Increment));
+    }
+
+    [Fact]
+    public void PowerBoxesAndSlidersBindToAModel()
+    {
+        var power = app.Panel<FormPower>();
+        var model = new Power { Power_V2_Power20 = 55 };
+        var binder = new NumericUpDownBindTrackBar<Power>(model, power);
+
+        app.Ui(() => binder.Initialize());
+
+        Assert.Equal(96, binder.BindMap.Count);
+        Shows(power, "txt_V2_Power20", 55);
+        Assert.Equal(55, app.Ui(() => app.Control<TrackBar>(power, "V2_trackBar_20").Value));
+        binder.BindMap[app.Control<NumericUpDown>(power, "txt_V1_Power22")].setter(9);
+        Assert.Equal(9, model.Power_V1_Power4);
     }
 
     [Fact]

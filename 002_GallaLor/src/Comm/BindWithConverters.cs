@@ -31,7 +31,7 @@ namespace GallaLor.Comm
                 .ObserveOn(RxApp.MainThreadScheduler)
                 .BindTo(view, viewProperty);
 
-            var backward = view.Bind(viewModel, vmProperty, viewProperty, viewToVmConverter);
+            var backward = view.Bind(viewModel, vmProperty, viewProperty, vmToViewConverter, viewToVmConverter);
 
             // Disposing the returned object ends the forward and backward bindings together.
             return new CompositeDisposable(forward, backward);

@@ -110,9 +110,9 @@ namespace GallaLor.FileHelper
 
             try
             {
-                // The whole entry is fetched once, and each power field is then looked up by name
-                // in it.
-                var resultQu = DBService.Get("GallaLor");
+                // The entry holds the whole model; its Power section is fetched once, and each
+                // power field is then looked up by name in it.
+                var resultQu = JObject.Parse(DBService.Get("GallaLor"))["Power"].ToString();
 
                 #region 功率
                 // Only the keys listed below are read, and any other Power property keeps its

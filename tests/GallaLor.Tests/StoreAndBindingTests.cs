@@ -1,0 +1,88 @@
+using System.ComponentModel;
+using System.Linq.Expressions;
+using GallaLor;
+using GallaLor.Comm;
+using GallaLor.FileHelper;
+using ReactiveUI;
+using SerialHelper;
+using WeifenLuo.WinFormsUI.Docking;
+
+public class StoreAndBindingTests
+{
+    [Fact]
+    public void StoreIsSeededOnceAndReadsThePowerValuesBack()
+    {
+        File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "GallaLor.db.json"));
+        var first = new EllaNixModel();
+        first.Power.Power_V1_Power1 = 11;
+        first.Power.Power_U1_Power15 = 15;
+        var second = new EllaNixModel();
+        second.Power.Power_V1_Power1 = 99;
+
+        Assert.True(FileReader.InitJsonFile(first));
+        Assert.True(FileReader.InitJsonFile(second));
+        var read = FileReader.ReadLevelDBFile().Single();
+
+        Assert.True(read.Key);
+        Assert.Equal(11, read.Value.Power.Power_V1_Power1);
+        Assert.Equal(15, read.Value.Power.Power_U1_Power15);
+    }
+
+    public class NumberModel : ReactiveObject
+    {
+        private int number;
+
+        public int Number
+        {
+            get => number;
+            set => this.RaiseAndSetIfChanged(ref number, value);
+        }
+    }
+
+    public class NumberView : DockContent, IViewFor<NumberModel>, INotifyPropertyChanged
+    {
+        private string shown;
+
+        public new event PropertyChangedEventHandler PropertyChanged;
+
+        public string Shown
+        {
+            get => shown;
+            set { shown = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Shown))); }
+        }
+
+        public NumberModel ViewModel { get; set; }
+
+        object IViewFor.ViewModel { get => ViewModel; set => ViewModel = (NumberModel)value; }
+    }
+
+    [Fact]
+    public void BindToWithConvertersCarriesValuesBothWays()
+    {
+        var model = new NumberModel { Number = 7 };
+        var view = new NumberView { ViewModel = model };
+
+        using (view.BindToWithConverters(model, m => m.Number, v => v.Shown, n => "#" + n, s => int.Parse(s.Substring(1))))
+        {
+            Assert.Equal("#7", view.Shown);
+            view.Shown = "#12";
+            Assert.Equal(12, model.Number);
+            model.Number = 3;
+            Assert.Equal("#3", view.Shown);
+        }
+    }
+
+    [Fact]
+    public void LambdaConverterServesABindingInBothDirections()
+    {
+        var view = new NumberView { ViewModel = new NumberModel { Number = 5 } };
+
+        using (view.Bind(view.ViewModel, m => m.Number, v => v.Shown, (IObservable<int>)null, null,
+            new LambdaBindingTypeConverter<int, string>(n => n + " W"), new LambdaBindingTypeConverter<string, int>(s => int.Parse(s.Split(' ')[0]))))
+        {
+            Assert.Equal("5 W", view.Shown);
+            view.Shown = "8 W";
+            Assert.Equal(8, view.ViewModel.Number);
+        }
+    }
+}
