@@ -174,7 +174,7 @@ public class PanelTests : IDisposable
     }
 
     [Fact]
-    public void BitErrorRate()
+    public async Task BitErrorRate()
     {
         var ber = app.Panel<FormBER>();
         app.Click(ber, "Btn_StartRX_Click");
@@ -187,7 +187,7 @@ public class PanelTests : IDisposable
         app.Click(ber, "Btn_StartTX_Click");
         app.Radio.WaitFrame("01 11 01 06");
 
-        app.Form.HandleReciverData([0x01, 0x11, 0x02, 0x06, 0x41, 0xFF, 0xFF, 0xFF, 0xFF]).Wait();
+        await app.Form.HandleReciverData([0x01, 0x11, 0x02, 0x06, 0x41, 0xFF, 0xFF, 0xFF, 0xFF]);
         Shows(ber, "numericUpDown_BitErrorRate", -1);
     }
 

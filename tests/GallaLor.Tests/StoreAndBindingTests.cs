@@ -43,12 +43,12 @@ public class StoreAndBindingTests
     {
         private string shown;
 
-        public new event PropertyChangedEventHandler PropertyChanged;
+        public event PropertyChangedEventHandler PropertyChanged;
 
-        public string Shown
+        public string Display
         {
             get => shown;
-            set { shown = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Shown))); }
+            set { shown = value; PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(nameof(Display))); }
         }
 
         public NumberModel ViewModel { get; set; }
@@ -62,13 +62,13 @@ public class StoreAndBindingTests
         var model = new NumberModel { Number = 7 };
         var view = new NumberView { ViewModel = model };
 
-        using (view.BindToWithConverters(model, m => m.Number, v => v.Shown, n => "#" + n, s => int.Parse(s.Substring(1))))
+        using (view.BindToWithConverters(model, m => m.Number, v => v.Display, n => "#" + n, s => int.Parse(s.Substring(1))))
         {
-            Assert.Equal("#7", view.Shown);
-            view.Shown = "#12";
+            Assert.Equal("#7", view.Display);
+            view.Display = "#12";
             Assert.Equal(12, model.Number);
             model.Number = 3;
-            Assert.Equal("#3", view.Shown);
+            Assert.Equal("#3", view.Display);
         }
     }
 
@@ -77,11 +77,11 @@ public class StoreAndBindingTests
     {
         var view = new NumberView { ViewModel = new NumberModel { Number = 5 } };
 
-        using (view.Bind(view.ViewModel, m => m.Number, v => v.Shown, (IObservable<int>)null, null,
+        using (view.Bind(view.ViewModel, m => m.Number, v => v.Display, (IObservable<int>)null, null,
             new LambdaBindingTypeConverter<int, string>(n => n + " W"), new LambdaBindingTypeConverter<string, int>(s => int.Parse(s.Split(' ')[0]))))
         {
-            Assert.Equal("5 W", view.Shown);
-            view.Shown = "8 W";
+            Assert.Equal("5 W", view.Display);
+            view.Display = "8 W";
             Assert.Equal(8, view.ViewModel.Number);
         }
     }
