@@ -14,13 +14,14 @@ public sealed class Radio : IDisposable
     private readonly Process socat;
     private readonly Process radio;
     private readonly List<string> frames = new();
+    private readonly string radioEnd;
 
     public string Link { get; }
 
     public Radio(string link, params string[] options)
     {
         Link = link;
-        string radioEnd = $"/tmp/gallalor-test-radio-{Process.GetCurrentProcess().Id}-{Path.GetFileName(link)}";
+        radioEnd = $"/tmp/gallalor-test-radio-{Process.GetCurrentProcess().Id}-{Path.GetFileName(link)}";
         socat = Process.Start(new ProcessStartInfo("socat", $"PTY,link={link},raw,echo=0 PTY,link={radioEnd},raw,echo=0")
         {
             UseShellExecute = false,
@@ -85,6 +86,9 @@ public sealed class Radio : IDisposable
         {
             try { process.Kill(); process.WaitForExit(5000); } catch (InvalidOperationException) { }
         }
+        // A killed socat leaves its links behind; the port list would still show them.
+        File.Delete(Link);
+        File.Delete(radioEnd);
     }
 }
 
