@@ -16,7 +16,7 @@ namespace RJCP.IO.Ports
     {
         const int O_RDWR = 2, O_NOCTTY = 0x100, O_NONBLOCK = 0x800;
         const int EINTR = 4, EAGAIN = 11, ENOENT = 2, EPERM = 1, EACCES = 13;
-        const short POLLIN = 1, POLLOUT = 4, POLLERR = 8, POLLHUP = 0x10, POLLNVAL = 0x20;
+        const short POLLIN = 1, POLLOUT = 4, POLLNVAL = 0x20;
         const uint CSIZE = 0x30, CS5 = 0, CS6 = 0x10, CS7 = 0x20, CS8 = 0x30, CSTOPB = 0x40, CREAD = 0x80,
             PARENB = 0x100, PARODD = 0x200, CLOCAL = 0x800, CMSPAR = 0x40000000, CRTSCTS = 0x80000000;
         const uint IXON = 0x400, IXOFF = 0x1000;
