@@ -426,7 +426,7 @@ namespace GallaLor
                         return;
                     }
                 }
-                // Only a successful send switches Form1 to the Reading state and clears
+                // Only a successful send switches Form1 to ReadingStatus.Power and clears
                 // Form1.AllBytes; if the send fails, the reading state is left untouched.
                 if (SerialOperation.DataSend("01030306"))
                 {

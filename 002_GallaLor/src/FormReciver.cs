@@ -437,8 +437,8 @@ namespace GallaLor
 
                 if (SerialOperation.DataSend("01040506"))
                 {
-                    // The only difference from the squelch read is that it records ReadingRssi
-                    // instead of ReadingSql. AllBytes is again reset to null.
+                    // The only difference from the squelch read is that it records W_STA
+                    // instead of RXSQT. AllBytes is again reset to null.
                     Form1.CurrentReadingStatus = ReadingStatus.W_STA;
                     Form1.AllBytes = null;
                 }

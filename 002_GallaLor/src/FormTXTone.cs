@@ -98,7 +98,7 @@ namespace GallaLor
             {
                 return;
             }
-            // Only a send that reports success sets the pending reading status to FMKTone and
+            // Only a send that reports success sets the pending reading status to BFO_T and
             // clears Form1.AllBytes; a failed send leaves that shared state as it was.
             if (SerialOperation.DataSend("010B0306"))
             {

@@ -133,7 +133,7 @@ namespace GallaLor
                     return;
                 }
                 // Reading state is reset only when DataSend returns true: the status becomes
-                // Reading and AllBytes is cleared. A failed send leaves both as they were.
+                // RT_VOX and AllBytes is cleared. A failed send leaves both as they were.
                 if (SerialOperation.DataSend("01090106"))
                 {
                     Form1.CurrentReadingStatus = ReadingStatus.RT_VOX;
