@@ -294,8 +294,13 @@ internal static class Program
 
     private static void Reply(byte[] header, params byte[] rest) => Reply(header, rest, new byte[0]);
 
+    // A radio takes a moment before it answers; the panels set the reading state only after their
+    // send has returned, so an instant answer could come before that state and be dropped.
+    private const int TurnaroundMilliseconds = 50;
+
     private static void Reply(byte[] header, byte[] middle, byte[] tail)
     {
+        System.Threading.Thread.Sleep(TurnaroundMilliseconds);
         byte[] data = header.Concat(middle).Concat(tail).ToArray();
         int done = 0;
         while (done < data.Length)

@@ -1,3 +1,4 @@
+using Domain;
 using GallaLor;
 using GallaLor.Model;
 using SerialHelper;
@@ -126,6 +127,8 @@ public class PanelTests : IDisposable
         app.Click(receiver, "Btn_ReadReciverNoise_Click");
         Radio.Wait(() => Form1.GallaLorModel.RXSquelch.NarrowOn_V1_Freq1 == 100, "the squelch read");
         Shows(receiver, "txt_V1_1", 100);
+        // The read is done when Form1 goes back to Free, after the panel shows it.
+        Radio.Wait(() => Form1.CurrentReadingStatus == ReadingStatus.Free, "the end of the squelch read");
 
         app.Click(receiver, "button1_Click");
         Radio.Wait(() => app.Ui(() => app.Control<Label>(receiver, "label_RSSI").Text) == "0064", "the RSSI text");
