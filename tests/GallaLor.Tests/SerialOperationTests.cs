@@ -32,6 +32,27 @@ public class SerialOperationTests
     }
 
     [Fact]
+    public async Task SendThatCannotBeWrittenGivesFalse()
+    {
+        var radio = new Radio("/tmp/gallalor-test-serial");
+        var serial = new SerialOperation();
+        try
+        {
+            Assert.True(await serial.SerialOpen(radio.Link));
+            // The other end of the pair goes away while the port stays open.
+            radio.Dispose();
+
+            Assert.True(serial.IsOpen());
+            Assert.False(SerialOperation.DataSend("31310132"));
+        }
+        finally
+        {
+            serial.SerialClose();
+            SerialOperation.stream = new SerialPortStream();
+        }
+    }
+
+    [Fact]
     public async Task PortThatDoesNotExistIsNotOpened()
     {
         var serial = new SerialOperation();

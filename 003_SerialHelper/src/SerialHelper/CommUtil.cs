@@ -22,6 +22,8 @@ namespace SerialHelper
 
         public static byte[] GetBytesByUTF32En(string value, int len) => Fit(Encoding.UTF32.GetBytes(value), len);
 
+        public static byte[] GetBytesByGB2312En(string value, int len) => Fit(Encoding.GetEncoding("GB2312").GetBytes(value), len);
+
         private static byte[] Fit(byte[] bytes, int len)
         {
             Array.Resize(ref bytes, len);

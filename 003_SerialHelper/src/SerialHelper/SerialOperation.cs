@@ -1,7 +1,8 @@
 /*
  * Wraps one RJCP SerialPortStream to open a port at fixed settings, send text or bytes, and hand
  * received data on. The stream and the log callback are static, so every instance and the static
- * DataSend and Send methods share one port, and constructing an instance replaces that stream.
+ * DataSend and Send methods share one port, and constructing an instance closes and replaces that
+ * stream.
  * SerialOpen must succeed before sending; DataSend checks IsOpen and otherwise returns false. Each
  * DataReceived event reads what is buffered, passes the bytes to SerialDataReceivedFunc, then
  * passes their ASCII text to SerialDataLogsFunc. That callback also receives open, close and send
@@ -60,11 +61,12 @@ namespace SerialHelper
 
 
         /// <summary>
-        /// Reassigns the shared static stream, so a port opened through an earlier instance is no
-        /// longer the one IsOpen, DataSend and Send use.
+        /// Closes and replaces the shared static stream, so a port opened through an earlier
+        /// instance is released and no longer the one IsOpen, DataSend and Send use.
         /// </summary>
         public SerialOperation()
         {
+            stream?.Dispose();
             stream = new SerialPortStream();
         }
 
@@ -98,6 +100,11 @@ namespace SerialHelper
                 stream.ReadTimeout = 200;//读超时
                 stream.Handshake = Handshake.None; //第0不使用 
                 stream.Encoding = Encoding.GetEncoding("utf-8"); //设置串口的字符编码
+                // Removed first, so opening again after a close or a failed open keeps one
+                // subscription of each.
+                stream.ErrorReceived -= Sp_ErrorReceived;
+                stream.DataReceived -= Sp_DataReceived;
+                stream.PinChanged -= Sp_PortChanged;
                 stream.ErrorReceived += Sp_ErrorReceived; //串口错误事件
                 stream.DataReceived += Sp_DataReceived; //串口接收事件
                 stream.PinChanged += Sp_PortChanged; //pin引脚事件
@@ -182,18 +189,24 @@ namespace SerialHelper
             // The buffer is sized to ReadBufferSize so one Read can take everything queued;
             // readCount tells how much of it is filled.
             byte[] ReDatas = new byte[stream.ReadBufferSize];
-            int readCount = stream.Read(ReDatas, 0, ReDatas.Length);
-            for (int i = 0; i < readCount; i++)
+            byte[] bytesArray;
+            // A later event may run while this one awaits its callbacks, so the shared queue is
+            // only touched under its lock.
+            lock (resultBytes)
             {
-                resultBytes.Enqueue(ReDatas[i]);
-            }
+                int readCount = stream.Read(ReDatas, 0, ReDatas.Length);
+                for (int i = 0; i < readCount; i++)
+                {
+                    resultBytes.Enqueue(ReDatas[i]);
+                }
 
-            // Copies readCount bytes out of the queue into an exact-size array, so 5 bytes read
-            // give a 5-byte array.
-            byte[] bytesArray = new byte[readCount];
-            for (int i = 0; i < bytesArray.Length; i++)
-            {
-                bytesArray[i] = resultBytes.Dequeue();
+                // Copies readCount bytes out of the queue into an exact-size array, so 5 bytes read
+                // give a 5-byte array.
+                bytesArray = new byte[readCount];
+                for (int i = 0; i < bytesArray.Length; i++)
+                {
+                    bytesArray[i] = resultBytes.Dequeue();
+                }
             }
 
             // An empty read skips the data callback, and the data callback finishes before the log
@@ -215,7 +228,7 @@ namespace SerialHelper
             }
 
             // Leaves the queue empty for the next event.
-            resultBytes.Clear();
+            lock (resultBytes) resultBytes.Clear();
         }
 
         public void Sp_PortChanged(object sender, SerialPinChangedEventArgs e)
@@ -229,9 +242,8 @@ namespace SerialHelper
             {
                 if (stream != null && stream.IsOpen)
                 {
-                    // Send runs on a thread-pool task and true is returned once the task starts,
-                    // so a failure inside Send neither reaches the catch below nor changes the
-                    // result.
+                    // Send runs on a thread-pool task that is waited for, so sends go out in call
+                    // order and a failure inside Send reaches the catch below and gives false.
                     Task.Run(async () =>
                     {
                         await Send(data);
@@ -239,7 +251,7 @@ namespace SerialHelper
                         {
                             await SerialDataLogsFunc(data);
                         }
-                    });
+                    }).Wait();
                     Logs.Info($"发送数据成功,数据:{data}");
                     return true;
                 }
@@ -272,7 +284,7 @@ namespace SerialHelper
                         {
                             await SerialDataLogsFunc(DataConvert.ByteToHexStr(data));
                         }
-                    });
+                    }).Wait();
                     Logs.Info($"发送数据成功,数据:{data}");
                     return true;
                 }

@@ -90,7 +90,7 @@ namespace ZentaRo.Utils
                                         foreach (var propertyInfo in propertysWithAttributes)
                                         {
                                             //是否是索引属性
-                                            var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => dataType == null || l.DataType == null || l.DataType == dataType);
+                                            var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => (radioType == null || l.RadioType == radioType) && (dataType == null || l.DataType == null || l.DataType == dataType));
                                             if (byteAttr != null && byteAttr.IsIndex && (i * byteAttr.ByteLen < byteArray.Length))
                                             {
                                                 //头部 bytelen + 已占用 + 当前索引
@@ -149,10 +149,9 @@ namespace ZentaRo.Utils
             {
                 foreach (var propertyInfo in propertysWithAttributes)
                 {
-                    // GetCustomAttribute expects at most one ByteFieldAttribute on the property;
-                    // with more than one it throws AmbiguousMatchException. Types read through
-                    // this method therefore need one attribute per property.
-                    var byteAttr = propertyInfo.GetCustomAttribute<ByteFieldAttribute>();
+                    // A property may carry one ByteFieldAttribute per radio type; the first one
+                    // of radioType (any, when it is null) is used.
+                    var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => radioType == null || l.RadioType == radioType);
                     if (byteAttr != null)
                         propertyInfo.SetPropertyValue(model, byteArray, byteAttr);
                 }
@@ -252,10 +251,10 @@ namespace ZentaRo.Utils
                                 var byteItemArray = byteArray.Skip(modelbyte.ItemStartIndex + i * modelbyte.ByteItemLen).Take(modelbyte.ByteItemLen).ToArray();
                                 foreach (var propertyInfo in propertysWithAttributes)
                                 {
-                                    // The first attribute whose DataType is null or equal to
-                                    // dataType is used; a null dataType accepts the first
-                                    // attribute.
-                                    var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => dataType == null || l.DataType == null || l.DataType == dataType);
+                                    // Among the attributes of radioType (any, when it is
+                                    // null), the first whose DataType is null or equal to
+                                    // dataType is used; a null dataType accepts the first one.
+                                    var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => (radioType == null || l.RadioType == radioType) && (dataType == null || l.DataType == null || l.DataType == dataType));
                                     if (byteAttr != null)
                                     {//如果是Index,根据Index值获取然后写入
                                         // Index values go into the shared index table of the full
@@ -279,9 +278,9 @@ namespace ZentaRo.Utils
 
                                         // A nested List<T> other than List<int> is encoded by the
                                         // three-parameter overload of this method, using the
-                                        // element type's own layout. That result replaces the
-                                        // record copy, and later properties patch the returned
-                                        // buffer.
+                                        // element type's own layout. That result goes into the
+                                        // record copy at the field's offset, at most ByteLen
+                                        // bytes; a null result writes nothing.
                                         Type propType = propertyInfo.PropertyType;
                                         if (propType != null)
                                         {
@@ -289,7 +288,7 @@ namespace ZentaRo.Utils
                                                 : (propType == typeof(bool) ? GetBytesFromBool(byteItemArray, propertyInfo.GetValue(model), byteAttr)
                                                 : (propType == typeof(byte[]) ? GetBytesFromByteArray(byteItemArray, propertyInfo.GetValue(model), byteAttr)
                                                 : propType == typeof(List<int>) ? GetBytesFromList(byteItemArray, propertyInfo.GetValue(model), byteAttr)
-                                                : (propType.IsGenericType && propType.GetGenericTypeDefinition() == typeof(List<>) ? InvokeGenericGetBytesFromList(propertyInfo.GetValue(model), propType.GetGenericArguments()[0])
+                                                : (propType.IsGenericType && propType.GetGenericTypeDefinition() == typeof(List<>) ? GetBytesFromByteArray(byteItemArray, InvokeGenericGetBytesFromList(propertyInfo.GetValue(model), propType.GetGenericArguments()[0]), byteAttr)
                                                 : GetBytesFromValue(byteItemArray, propertyInfo.GetValue(model), byteAttr)
                                                 )));
                                         }
@@ -361,7 +360,7 @@ namespace ZentaRo.Utils
                                 {
                                     // There is no IsIndex case here, so index properties are
                                     // written by the normal writers at their offset in the record.
-                                    var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => dataType == null || l.DataType == null || l.DataType == dataType);
+                                    var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => (radioType == null || l.RadioType == radioType) && (dataType == null || l.DataType == null || l.DataType == dataType));
                                     if (byteAttr != null)
                                     {
                                         Type propType = propertyInfo.PropertyType;
@@ -421,9 +420,10 @@ namespace ZentaRo.Utils
                 {
                     foreach (var propertyInfo in propertysWithAttributes)
                     {
-                        // dataType chooses among a property's attributes, and a null DataType acts
-                        // as a wildcard. A property none of whose attributes match is skipped.
-                        var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => dataType == null || l.DataType == null || l.DataType == dataType);
+                        // radioType and dataType choose among a property's attributes, and a null
+                        // DataType acts as a wildcard. A property none of whose attributes match is
+                        // skipped.
+                        var byteAttr = propertyInfo.GetCustomAttributes<ByteFieldAttribute>().FirstOrDefault(l => (radioType == null || l.RadioType == radioType) && (dataType == null || l.DataType == null || l.DataType == dataType));
                         // Index fields belong to list tables, so they are never written for a
                         // single model.
                         if (byteAttr != null && !byteAttr.IsIndex)
@@ -518,7 +518,7 @@ namespace ZentaRo.Utils
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {
                             //大端
-                            return BinaryPrimitives.ReadUInt32BigEndian(bytes.ToNumByByteLen(4));
+                            return BinaryPrimitives.ReadUInt32BigEndian(ToNumByByteLenBigEn(bytes, 4));
                         }
                         // A narrower field is zero-extended, as for int.
                         return BitConverter.ToUInt32(bytes.ToNumByByteLen(4));
@@ -529,7 +529,7 @@ namespace ZentaRo.Utils
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {
                             //大端
-                            return BinaryPrimitives.ReadInt16BigEndian(bytes.ToNumByByteLen(2));
+                            return BinaryPrimitives.ReadInt16BigEndian(ToNumByByteLenBigEn(bytes, 2));
                         }
                         // Only the first two bytes of a longer field are used.
                         return BitConverter.ToInt16(bytes.ToNumByByteLen(2));
@@ -538,7 +538,7 @@ namespace ZentaRo.Utils
                     {
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {//大端
-                            return BinaryPrimitives.ReadUInt16BigEndian(bytes.ToNumByByteLen(2));
+                            return BinaryPrimitives.ReadUInt16BigEndian(ToNumByByteLenBigEn(bytes, 2));
                         }
                         return BitConverter.ToUInt16(bytes.ToNumByByteLen(2));
                     }
@@ -548,7 +548,7 @@ namespace ZentaRo.Utils
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {
                             //大端
-                            return BinaryPrimitives.ReadInt64BigEndian(bytes.ToNumByByteLen(8));
+                            return BinaryPrimitives.ReadInt64BigEndian(ToNumByByteLenBigEn(bytes, 8));
                         }
                         // A field longer than eight bytes is cut to its first eight; for example,
                         // a 10-byte field read as long uses bytes 0 to 7.
@@ -558,7 +558,7 @@ namespace ZentaRo.Utils
                     {
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         { //大端
-                            return BinaryPrimitives.ReadUInt64BigEndian(bytes.ToNumByByteLen(8));
+                            return BinaryPrimitives.ReadUInt64BigEndian(ToNumByByteLenBigEn(bytes, 8));
                         }
                         return BitConverter.ToUInt64(bytes.ToNumByByteLen(8));
                     }
@@ -568,18 +568,21 @@ namespace ZentaRo.Utils
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {
                             //大端
-                            return BinaryPrimitives.ReadInt32BigEndian(bytes.ToNumByByteLen(4));
+                            return BitConverter.ToSingle(BitConverter.GetBytes(BinaryPrimitives.ReadInt32BigEndian(ToNumByByteLenBigEn(bytes, 4))), 0);
                         }
-                        return (float)BitConverter.ToInt32(bytes.ToNumByByteLen(4));
+                        // The field holds the IEEE 754 bits that the writer stores.
+                        return BitConverter.ToSingle(bytes.ToNumByByteLen(4), 0);
                     }
                     else if (targetType == typeof(double) || targetType == typeof(double?))
                     {
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {
                             //大端
-                            return BinaryPrimitives.ReadUInt64BigEndian(bytes.ToNumByByteLen(8));
+                            return attribute.ByteLen <= 4 ? (double)BinaryPrimitives.ReadInt32BigEndian(ToNumByByteLenBigEn(bytes, 4)) : BitConverter.Int64BitsToDouble(BinaryPrimitives.ReadInt64BigEndian(ToNumByByteLenBigEn(bytes, 8)));
                         }
-                        return (double)BitConverter.ToUInt64(bytes.ToNumByByteLen(8));
+                        // Mirrors ToIntByteByDouble: a field of four bytes or fewer holds a
+                        // truncated int, a wider one the 8-byte IEEE 754 form.
+                        return attribute.ByteLen <= 4 ? BitConverter.ToInt32(bytes.ToNumByByteLen(4)) : BitConverter.ToDouble(bytes.ToNumByByteLen(8), 0);
                     }
 
                     else if (targetType == typeof(bool) || targetType == typeof(bool?))
@@ -709,7 +712,7 @@ namespace ZentaRo.Utils
                 }
                 else
                 {
-                    int effectiveStartByteIndex = startBitOffset > 0 ? byteStartIndex + byteLen - bitStartPosition / 8 - 1 : byteStartIndex + byteLen - bitStartPosition / 8;
+                    int effectiveStartByteIndex = byteStartIndex + byteLen - bitStartPosition / 8 - 1;
                     byte b = byteArray[effectiveStartByteIndex];
                     int mask = (1 << (endBitOffset - startBitOffset + 1)) - 1;
                     intvalue = (ulong)((b >> startBitOffset) & mask);
@@ -718,23 +721,26 @@ namespace ZentaRo.Utils
             else if (littleEndian)
             {
                 //先处理开始字节的所需位
+                // The start byte gives the low bits, from startBitOffset up; each later byte
+                // goes above them. For example, bits 3 to 8 take bits 3 to 7 of the first byte
+                // as value bits 0 to 4 and bit 0 of the next byte as value bit 5.
                 byte startByte = byteArray[startByteIndex];
-                byte startMask = (byte)((1 << (endBitOffset + 1)) - 1);
-                intvalue = (ulong)(startByte & startMask);
+                int shift = 8 - startBitOffset;
+                intvalue = (ulong)(startByte >> startBitOffset);
 
                 // 处理中间完整的字节
                 for (int i = startByteIndex + 1; i < endByteIndex; i++)
                 {
-                    intvalue = (intvalue << 8) | byteArray[i];
+                    intvalue |= (ulong)byteArray[i] << shift;
+                    shift += 8;
                 }
 
                 // 处理结束字节的所需位
                 if (endByteIndex > startByteIndex)
                 {
                     byte endByte = byteArray[endByteIndex];
-                    byte endMask = (byte)((1 << (8 - startBitOffset)) - 1);
-                    ulong endBits = (ulong)((endByte >> startBitOffset) & endMask);
-                    intvalue = (intvalue << (8 - startBitOffset)) | endBits;
+                    byte endMask = (byte)((1 << (endBitOffset + 1)) - 1);
+                    intvalue |= (ulong)(endByte & endMask) << shift;
                 }
             }
             else
@@ -754,7 +760,7 @@ namespace ZentaRo.Utils
                 if (endByteIndex > startByteIndex)
                 {
                     byte firstByte = byteArray[startByteIndex];
-                    intvalue |= (ulong)(firstByte & ((1 << endBitOffset) - 1)) << shiftAmount;  // 调整起始字节的位到正确的位置
+                    intvalue |= (ulong)(firstByte & ((1 << (endBitOffset + 1)) - 1)) << shiftAmount;  // 调整起始字节的位到正确的位置
                 }
             }
             return intvalue;
@@ -814,7 +820,7 @@ namespace ZentaRo.Utils
                 string when attribute.Encoding == EncodingType.Ascii => SerialHelper.CommUtil.GetAsciiBytesByStr(value, attribute.ByteLen),
                 string when attribute.Encoding == EncodingType.UTF8 => SerialHelper.CommUtil.GetBytesByUTF8En(value, attribute.ByteLen),
                 string when attribute.Encoding == EncodingType.Unicode => SerialHelper.CommUtil.GetBytesByUTF32En(value, attribute.ByteLen),
-                string when attribute.Encoding == EncodingType.Gb2312 => SerialHelper.CommUtil.GetAsciiBytesByStr(value, attribute.ByteLen),
+                string when attribute.Encoding == EncodingType.Gb2312 => SerialHelper.CommUtil.GetBytesByGB2312En(value, attribute.ByteLen),
                 _ => new byte[attribute.ByteLen]
             };
             // Encoded text longer than ByteLen is cut at ByteLen bytes, even in the middle of a
@@ -969,7 +975,7 @@ namespace ZentaRo.Utils
                         {
                             // Uses the same byte-location formula as GetValueByBit's big-endian
                             // single-byte case, so the value reads back from the same byte.
-                            int idx = startBitOffset > 0 ? attribute.ByteStartIndex + attribute.ByteLen - attribute.BitStartPosition.Value / 8 - 1 : attribute.ByteStartIndex + attribute.ByteLen - attribute.BitStartPosition.Value / 8;
+                            int idx = attribute.ByteStartIndex + attribute.ByteLen - attribute.BitStartPosition.Value / 8 - 1;
                             byteArys[idx] = DataConvertUtil.SetBits(byteArys[idx], endBitOffset, startBitOffset, bytes[0]);
                             return byteArys;
                         }
@@ -979,10 +985,10 @@ namespace ZentaRo.Utils
                     {
                         int lenth = attribute.ByteLen > bytes.Length ? bytes.Length : attribute.ByteLen;
                         byteArys[startByteIndex] = DataConvertUtil.SetBits(byteArys[startByteIndex], endBitOffset, 0, bytes[lenth - 1]);
-                        for (int i = startByteIndex + 1; i < startByteIndex + lenth - 1; i--)
+                        for (int i = 1; i < lenth - 1; i++)
                         {
                             if (i < bytes.Length)
-                                byteArys[startByteIndex + 1 + i] = bytes[lenth - i];
+                                byteArys[startByteIndex + i] = bytes[lenth - 1 - i];
                         }
                         byteArys[startByteIndex + lenth - 1] = DataConvertUtil.SetBits(byteArys[startByteIndex + lenth - 1], 7, startBitOffset, bytes[0]);
                     }
@@ -991,16 +997,19 @@ namespace ZentaRo.Utils
                         // 处理起始字节，设置所需的高位部分
                         byteArys[startByteIndex] = DataConvertUtil.SetBits(byteArys[startByteIndex], 7, startBitOffset, bytes[0]);
 
+                        // Later bytes take the value shifted past the bits already placed, as
+                        // GetValueByBit reads them.
+                        ulong bits = BitConverter.ToUInt64(bytes.ToNumByByteLen(8), 0);
                         // 中间字节完全替换
                         for (int i = 1; startByteIndex + i < endByteIndex; i++)
                         {
                             if (i < bytes.Length)
-                                byteArys[startByteIndex + i] = bytes[i];
+                                byteArys[startByteIndex + i] = (byte)(bits >> (8 * i - startBitOffset));
                         }
                         // 如果结束字节是下一个字节，处理它的剩余部分
                         if (endByteIndex - startByteIndex < bytes.Length)
                         {
-                            byteArys[endByteIndex] = DataConvertUtil.SetBits(byteArys[endByteIndex], endBitOffset, 0, bytes[endByteIndex - startByteIndex]);
+                            byteArys[endByteIndex] = DataConvertUtil.SetBits(byteArys[endByteIndex], endBitOffset, 0, (byte)(bits >> (8 * (endByteIndex - startByteIndex) - startBitOffset)));
                         }
                     }
                 }
@@ -1014,7 +1023,7 @@ namespace ZentaRo.Utils
                         byte[] bytelen = bytes.ToNumByByteLen(attribute.ByteLen);
                         //大端需要反转
                         Array.Reverse(bytelen);
-                        Array.Copy(bytelen, 0, byteArys, attribute.ByteStartIndex, bytes.Length > attribute.ByteLen ? attribute.ByteLen : bytes.Length);
+                        Array.Copy(bytelen, 0, byteArys, attribute.ByteStartIndex, bytelen.Length);
                     }
                     else
                         Array.Copy(bytes, 0, byteArys, attribute.ByteStartIndex, bytes.Length > attribute.ByteLen ? attribute.ByteLen : bytes.Length);
@@ -1098,14 +1107,14 @@ namespace ZentaRo.Utils
         }
         /// <summary>
         /// Pads at the front, which zero-extends a big-endian value: bytes 01 02 become 00 00 01
-        /// 02. Cutting keeps the leading bytes, which here are the high-order ones.
+        /// 02. Cutting keeps the trailing bytes, which here are the low-order ones.
         /// </summary>
         static byte[] ToNumByByteLenBigEn(byte[] bytes, int len)
         {
             if (bytes.Length == len)
                 return bytes;
             if (bytes.Length > len)
-                return bytes.Take(len).ToArray();
+                return bytes.Skip(bytes.Length - len).ToArray();
             byte[] temp = new byte[len];
             Array.Copy(bytes, 0, temp, len - bytes.Length, bytes.Length);
             return temp;
