@@ -616,8 +616,8 @@ namespace GallaLor
 
         #region 下载和上传调测数据
         /// <summary>
-        /// Runs only when IsEnter is true. The status and buffer change only after DataSend reports
-        /// success, so a failed send leaves the earlier state as it was.
+        /// Runs only when IsEnter is true. The status and buffer are set before the request goes
+        /// out, so a quick first chunk of the reply is kept; a failed send sets the status back.
         /// </summary>
         private void 读取调测数据ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -628,12 +628,14 @@ namespace GallaLor
                 {
                     return;
                 }
-                if (SerialOperation.DataSend("31310132"))
+                var before = CurrentReadingStatus;
+                CurrentReadingStatus = ReadingStatus.TUNING_PARA_GETALL;
+                // Drops leftover bytes, so the 1377-byte count covers only the reply to this
+                // request.
+                AllBytes = null;
+                if (!SerialOperation.DataSend("31310132"))
                 {
-                    CurrentReadingStatus = ReadingStatus.TUNING_PARA_GETALL;
-                    // Drops leftover bytes, so the 1377-byte count covers only the reply to this
-                    // request.
-                    AllBytes = null;
+                    CurrentReadingStatus = before;
                 }
             }
         }
@@ -894,7 +896,8 @@ namespace GallaLor
                 }
                 else
                 {
-                    IsEnter = false;
+                    // A port that is still open keeps the mode entered through it.
+                    IsEnter = IsEnter && serial.IsOpen();
                     MessageBox.Show("串口处于关闭状态或者已打开,拒绝访问！");
                 }
             }

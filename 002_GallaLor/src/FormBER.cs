@@ -89,8 +89,7 @@ namespace GallaLor
                     }
                 }
 
-                SerialOperation.DataSend("01110006");
-                return true;
+                return SerialOperation.DataSend("01110006");
             }
             return false;
         }
@@ -117,7 +116,8 @@ namespace GallaLor
                     if (CancelLaunch())
                     {
                         // A stop is always sent before a start, so a test left running on the
-                        // other button is ended first.
+                        // other button is ended first, and both buttons show it stopped.
+                        CloseAllStatus();
                         if (LaunchPower("01110206", "RX"))
                         {
                             // Clears both buttons before lighting this one, so at most one is
@@ -159,6 +159,7 @@ namespace GallaLor
                 {
                     if (CancelLaunch())
                     {
+                        CloseAllStatus();
                         if (LaunchPower("01110106", "TX"))
                         {
                             CloseAllStatus();

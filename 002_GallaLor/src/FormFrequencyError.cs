@@ -200,14 +200,14 @@ namespace GallaLor
                 Form1.GallaLorModel.FreqError.V2_ErrorValue_Comm_TX = val;
             }, () =>
             {
-                return "00" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8)) ?? "";
+                return "00" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown2.Value * 1000000), 8)) ?? "";
             });
             commUtil._Mappings_sendValueStr[txt_V2_2] = (V2_trackBar_2, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_2.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.V2_ErrorValue_Comm_RX = val;
             }, () =>
             {
-                return "11" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown2.Value * 1000000), 8)) ?? "";
+                return "11" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8)) ?? "";
             });
             commUtil._Mappings_sendValueStr[txt_U1_1] = (U1_trackBar_1, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_1.Value), 4) ?? "", val =>
             {
@@ -274,9 +274,9 @@ namespace GallaLor
             Form1.GallaLorModel.FreqError.U1_RXFreq = numericUpDown2.Value;
             if (!commUtil.IsInit)
             {
-                // Same layout with prefix 00, pairing this box's frequency with the error in
-                // txt_U1_2.
-                var str = "00" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown2.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_2.Value), 4);
+                // Same layout with the receive prefix 11, pairing this box's frequency with the
+                // error in txt_U1_2.
+                var str = "11" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown2.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_2.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -334,8 +334,8 @@ namespace GallaLor
             Form1.GallaLorModel.FreqError.V1_RXFreq = numericUpDown3.Value;
             if (!commUtil.IsInit)
             {
-                // Pairs this box's frequency with the error in txt_V1_2, using prefix 00.
-                var str = "00" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown3.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V1_2.Value), 4);
+                // Pairs this box's frequency with the error in txt_V1_2, using the receive prefix 11.
+                var str = "11" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown3.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V1_2.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -360,9 +360,9 @@ namespace GallaLor
             Form1.GallaLorModel.FreqError.V2_RXFreq = noScrollNumericUpDown1.Value;
             if (!commUtil.IsInit)
             {
-                // Pairs this box's frequency with the error in txt_V2_2, using prefix 00 like the
-                // other frequency handlers.
-                var str = "00" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_2.Value), 4);
+                // Pairs this box's frequency with the error in txt_V2_2, using the receive prefix
+                // 11 like the other receive handlers.
+                var str = "11" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_2.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }

@@ -2435,6 +2435,7 @@ namespace GallaLor
 
         private void noScrollNumericUpDown18_ValueChanged(object sender, EventArgs e)
         {
+            txt_U1_Power1.Increment = txt_U1_Power4.Value;
             txt_U1_Power5.Increment= txt_U1_Power4.Value;
             txt_U1_Power9.Increment = txt_U1_Power4.Value;
             txt_U1_Power13.Increment = txt_U1_Power4.Value;

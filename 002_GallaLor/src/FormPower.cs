@@ -305,10 +305,17 @@ namespace GallaLor
         private void Init_BindData()
         {
             // HandleNumValueChanged checks this flag, so values pushed into the controls by the
-            // binder write the model but send no frame.
+            // binder write the model but send no frame. It is cleared even when the binding
+            // throws, so later edits still send.
             IsInit = true;
-            AutoBinder.BindModelControls(this, Form1.GallaLorModel.Power);
-            IsInit = false;
+            try
+            {
+                AutoBinder.BindModelControls(this, Form1.GallaLorModel.Power);
+            }
+            finally
+            {
+                IsInit = false;
+            }
         }
 
         /// <summary>

@@ -1,3 +1,4 @@
+using System.Reflection;
 using Domain;
 using GallaLor;
 using GallaLor.Model;
@@ -48,6 +49,13 @@ public class PanelTests : IDisposable
         app.Radio.WaitFrame("01 03 00 06");
         SetValue(power, "Low_StepValue", 5);
         Assert.Equal(5, app.Ui(() => app.Control<NumericUpDown>(power, "txt_V1_Power1").Increment));
+
+        // A model value the box can't show makes the binding throw; edits still send afterwards.
+        Form1.GallaLorModel.Power.Power_V1_Power5 = 1000;
+        var bind = typeof(FormPower).GetMethod("Init_BindData", BindingFlags.Instance | BindingFlags.NonPublic);
+        Assert.ThrowsAny<Exception>(() => app.Ui(() => bind.Invoke(power, null)));
+        SetValue(power, "txt_V1_Power4", 34);
+        app.Radio.WaitFrame("01 03 01 06 00 01 00 22");
     }
 
     [Fact]
@@ -101,6 +109,14 @@ public class PanelTests : IDisposable
         Assert.Equal(240.5m, Form1.GallaLorModel.FreqError.V2_TXFreq);
         Assert.Equal(v1Tx, Form1.GallaLorModel.FreqError.V1_TXFreq);
         app.Radio.WaitFrame("01 0A 01 06 00 0E 55 BD 20");
+        // Each V2 error box goes out with the frequency of its own column.
+        SetValue(error, "txt_V2_1", 5);
+        app.Radio.WaitFrame("01 0A 01 06 00 0E 55 BD 20 00 05");
+        // Receive frequencies go out with the receive prefix 11.
+        SetValue(error, "numericUpDown3", 156m);
+        app.Radio.WaitFrame("01 0A 01 06 11 09 4C 5F 00");
+        SetValue(error, "numericUpDown2", 436m);
+        app.Radio.WaitFrame("01 0A 01 06 11 19 FC D5 00");
 
         Send(error, "Btn_Delivery_Click");
         app.Radio.WaitFrame("01 0A 04 06");

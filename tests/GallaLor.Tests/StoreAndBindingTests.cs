@@ -85,4 +85,16 @@ public class StoreAndBindingTests
             Assert.Equal(8, view.ViewModel.Number);
         }
     }
+
+    [Fact]
+    public void FirstNarrowToneOfTheSecondToneTableBindsItsModulationGain()
+    {
+        using var form = new Form();
+        var box = new NumericUpDown { Name = "txt_U1_TXTone1", Maximum = 255 };
+        form.Controls.Add(box);
+
+        form.BindModelControls(new TeldaVia.Model.TxTone { U1_Narrow_TXTone_CodecModGAIN_T1 = 7, U1_Narrow_TXTone_CodecMICGAIN_T1 = 9 });
+
+        Assert.Equal(7, box.Value);
+    }
 }

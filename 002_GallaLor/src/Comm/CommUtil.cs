@@ -90,7 +90,7 @@ namespace SerialHelper
         {
             if (CommissioningMode())
             {
-                Task.Delay(30);
+                Task.Delay(30).Wait();
 
                 // An empty head or payload sends nothing but still returns true. For example, head
                 // "X" with payload "P12" goes out as "XP12".
@@ -223,7 +223,7 @@ namespace SerialHelper
         /// <param name="e"></param>
         public void Trackbar_MouseLeave(object? sender, EventArgs e)
         {
-            Task.Delay(10);
+            Task.Delay(10).Wait();
 
             if (sender is TrackBar tb)
             {

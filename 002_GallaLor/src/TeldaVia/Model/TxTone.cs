@@ -457,17 +457,17 @@ namespace TeldaVia.Model
         public int U1_Narrow_TXTone_belimiter_T1 { get; set; }
         [ZentaRo.Model.Attribute.ByteField(226, 2)]
         public int U1_Narrow_TXTone_aflimiter_T1 { get; set; }
-        [ZentaRo.Model.Attribute.ByteField(228, 1)]
-        public int U1_Narrow_TXTone_CodecModGAIN_T1 { get; set; }
         /// <summary>
         /// BindTo links one property per U1 record to a text box and a slider sharing a running
         /// number from 1 to 16. Narrow records take odd numbers (2 × tone − 1) and wide records
         /// take even numbers (2 × tone). The third string begins 00 for narrow or 01 for wide, then
         /// 02, then the tone number minus one as two digits. In slot T1 the narrow binding sits on
-        /// MICGAIN at 229 = 224 + 5, while every later slot binds its narrow ModGAIN.
+        /// ModGAIN at 228 = 224 + 4, as in every later slot.
         /// </summary>
-        [ZentaRo.Model.Attribute.ByteField(229, 1)]
+        [ZentaRo.Model.Attribute.ByteField(228, 1)]
         [BindTo("txt_U1_TXTone1", "trackBar_U1_TXTone1", "000200")]
+        public int U1_Narrow_TXTone_CodecModGAIN_T1 { get; set; }
+        [ZentaRo.Model.Attribute.ByteField(229, 1)]
         public int U1_Narrow_TXTone_CodecMICGAIN_T1 { get; set; }
         [ZentaRo.Model.Attribute.ByteField(230, 1)]
         public int U1_Narrow_TXTone_CodecMICAgcGAIN_T1 { get; set; }
