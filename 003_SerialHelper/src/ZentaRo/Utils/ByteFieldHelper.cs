@@ -166,7 +166,7 @@ namespace ZentaRo.Utils
         /// Read-only properties are skipped silently. Exceptions from decoding or from SetValue are
         /// rewrapped with only their message.
         /// </summary>
-        private static void SetPropertyValue<T>(this PropertyInfo property, T model, byte[] byteArray, ByteFieldAttribute bitFieldAttribute)
+        private static void SetPropertyValue<T>(this PropertyInfo property, T model, byte[] byteArray, ByteFieldAttribute attribute)
         {
             if (property.CanWrite)
             {
@@ -174,15 +174,15 @@ namespace ZentaRo.Utils
                 {
                     // Index values are filled in only by ToListFromByteArray, which reads them
                     // from their own table.
-                    if (bitFieldAttribute.IsIndex)
+                    if (attribute.IsIndex)
                         return; // 如果是索引属性，直接返回，不需要设置
                     // A field that does not fully fit in the array is skipped, and the property
                     // keeps its current value.
-                    if (IsOutOfBounds(bitFieldAttribute, byteArray.Length))
+                    if (IsOutOfBounds(attribute, byteArray.Length))
                         return;
                     // A null decode result means the type is unsupported or out of range. In that
                     // case SetValue is not called, so an existing value is not cleared.
-                    if (TryGetPropertyValue(property, byteArray, bitFieldAttribute, out var value))
+                    if (TryGetPropertyValue(property, byteArray, attribute, out var value))
                         property.SetValue(model, value);
                 }
                 catch (Exception ex) { throw new Exception("SetPropertyValue error: " + ex.Message); }
@@ -228,8 +228,8 @@ namespace ZentaRo.Utils
                                 // Writes list.Count itself, not a value capped at ItemsMaxCount.
                                 // The little-endian int is cut to the field width, so a count of
                                 // 300 in a 1-byte field is stored as 0x2C.
-                                var dtCt = BitConverter.GetBytes(list.Count);
-                                Array.Copy(dtCt, 0, byteArray, modelbyte.ItemsValidCountStartIndex.Value, dtCt.Length > modelbyte.ItemsValidCountByteLen.Value ? modelbyte.ItemsValidCountByteLen.Value : dtCt.Length);
+                                var countBytes = BitConverter.GetBytes(list.Count);
+                                Array.Copy(countBytes, 0, byteArray, modelbyte.ItemsValidCountStartIndex.Value, countBytes.Length > modelbyte.ItemsValidCountByteLen.Value ? modelbyte.ItemsValidCountByteLen.Value : countBytes.Length);
                             }
                         }
                     }
@@ -266,8 +266,8 @@ namespace ZentaRo.Utils
                                             var idx = propertyInfo.GetValue(model);
                                             if (idx != null && idx is int)
                                             {
-                                                int idx1 = idx as int? ?? 0;
-                                                var idxArray = BitConverter.GetBytes(idx1);
+                                                int index = idx as int? ?? 0;
+                                                var idxArray = BitConverter.GetBytes(index);
                                                 // Only the low ByteLen bytes of the little-endian
                                                 // int are kept. For example, index 7 with ByteLen 1,
                                                 // ByteStartIndex 16 and i 2 writes 7 to byte 18.
@@ -311,7 +311,7 @@ namespace ZentaRo.Utils
                 // into it.
                 return byteArray;
             }
-            // Returns null when no layout matches, the same as the three-parameter overload.
+            // Returns null when no layout matches, the same as the overload that takes bytelen.
             return null;
         }
 
@@ -578,7 +578,7 @@ namespace ZentaRo.Utils
                         if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                         {
                             //大端
-                            return attribute.ByteLen <= 4 ? (double)BinaryPrimitives.ReadInt32BigEndian(ToNumByByteLenBigEn(bytes, 4)) : BitConverter.Int64BitsToDouble(BinaryPrimitives.ReadInt64BigEndian(ToNumByByteLenBigEn(bytes, 8)));
+                            return attribute.ByteLen <= 4 ? BinaryPrimitives.ReadInt32BigEndian(ToNumByByteLenBigEn(bytes, 4)) : BitConverter.Int64BitsToDouble(BinaryPrimitives.ReadInt64BigEndian(ToNumByByteLenBigEn(bytes, 8)));
                         }
                         // Mirrors ToIntByteByDouble: a field of four bytes or fewer holds a
                         // truncated int, a wider one the 8-byte IEEE 754 form.
@@ -645,7 +645,7 @@ namespace ZentaRo.Utils
         {
             // The list is never null, so TryGetPropertyValue always assigns it, even when it is
             // empty.
-            List<int> intvalue = [];
+            List<int> values = [];
             if (attribute.ByteStartIndex + attribute.ByteLen <= byteArray.Length)
             {
                 // Requires IsArray, a set ItemLen, and ByteLen strictly greater than ItemLen. A
@@ -660,11 +660,11 @@ namespace ZentaRo.Utils
                     for (int i = 0; i < len; i++)
                     {
                         // Each item is read little-endian, zero-padded or cut to four bytes.
-                        intvalue.Add(BitConverter.ToInt32(bytes.Skip(i * attribute.ItemLen.Value).Take(attribute.ItemLen.Value).ToArray().ToNumByByteLen(4)));
+                        values.Add(BitConverter.ToInt32(bytes.Skip(i * attribute.ItemLen.Value).Take(attribute.ItemLen.Value).ToArray().ToNumByByteLen(4)));
                     }
                 }
             }
-            return intvalue;
+            return values;
         }
 
         /// <summary>
@@ -1020,10 +1020,10 @@ namespace ZentaRo.Utils
                     // cut to 02 01, and is reversed to 01 02.
                     if (attribute.IsLittleEndian != null && attribute.IsLittleEndian == false)
                     {
-                        byte[] bytelen = bytes.ToNumByByteLen(attribute.ByteLen);
+                        byte[] bigEndianBytes = bytes.ToNumByByteLen(attribute.ByteLen);
                         //大端需要反转
-                        Array.Reverse(bytelen);
-                        Array.Copy(bytelen, 0, byteArys, attribute.ByteStartIndex, bytelen.Length);
+                        Array.Reverse(bigEndianBytes);
+                        Array.Copy(bigEndianBytes, 0, byteArys, attribute.ByteStartIndex, bigEndianBytes.Length);
                     }
                     else
                         Array.Copy(bytes, 0, byteArys, attribute.ByteStartIndex, bytes.Length > attribute.ByteLen ? attribute.ByteLen : bytes.Length);
