@@ -181,47 +181,47 @@ namespace GallaLor
             // Boxes labelled transmit use prefix 00 and receive use 11. Five decimal places scaled
             // by a million are always whole, so Convert.ToInt32 never rounds: the default 155.125
             // gives 155125000, and the maximum of 480 gives 480000000, within Int32 range.
-            commUtil._Mappings_sendValueStr[txt_V1_1] = (V1_trackBar_1, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V1_1.Value), 4) ?? "", val =>
+            commUtil._Mappings_sendValueStr[txt_V1_1] = (V1_trackBar_1, () => DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V1_1.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.V1_ErrorValue_Comm_TX = val;
             }, () =>
             {
-                return "00" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown4.Value * 1000000), 8)) ?? "";
+                return "00" + (DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown4.Value * 1000000), 8)) ?? "";
             });
-            commUtil._Mappings_sendValueStr[txt_V1_2] = (V1_trackBar_2, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V1_2.Value), 4) ?? "", val =>
+            commUtil._Mappings_sendValueStr[txt_V1_2] = (V1_trackBar_2, () => DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V1_2.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.V1_ErrorValue_Comm_RX = val;
             }, () =>
             {
-                return "11" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown3.Value * 1000000), 8)) ?? "";
+                return "11" + (DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown3.Value * 1000000), 8)) ?? "";
             });
-            commUtil._Mappings_sendValueStr[txt_V2_1] = (V2_trackBar_1, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_1.Value), 4) ?? "", val =>
+            commUtil._Mappings_sendValueStr[txt_V2_1] = (V2_trackBar_1, () => DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V2_1.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.V2_ErrorValue_Comm_TX = val;
             }, () =>
             {
-                return "00" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown2.Value * 1000000), 8)) ?? "";
+                return "00" + (DataConvert.DecimalToHexStr(Convert.ToInt32(noScrollNumericUpDown2.Value * 1000000), 8)) ?? "";
             });
-            commUtil._Mappings_sendValueStr[txt_V2_2] = (V2_trackBar_2, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_2.Value), 4) ?? "", val =>
+            commUtil._Mappings_sendValueStr[txt_V2_2] = (V2_trackBar_2, () => DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V2_2.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.V2_ErrorValue_Comm_RX = val;
             }, () =>
             {
-                return "11" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8)) ?? "";
+                return "11" + (DataConvert.DecimalToHexStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8)) ?? "";
             });
-            commUtil._Mappings_sendValueStr[txt_U1_1] = (U1_trackBar_1, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_1.Value), 4) ?? "", val =>
+            commUtil._Mappings_sendValueStr[txt_U1_1] = (U1_trackBar_1, () => DataConvert.DecimalToHexStr(Convert.ToInt32(txt_U1_1.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.U1_ErrorValue_Comm_TX = val;
             }, () =>
             {
-                return "00" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown1.Value * 1000000), 8)) ?? "";
+                return "00" + (DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown1.Value * 1000000), 8)) ?? "";
             });
-            commUtil._Mappings_sendValueStr[txt_U1_2] = (U1_trackBar_2, () => DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_2.Value), 4) ?? "", val =>
+            commUtil._Mappings_sendValueStr[txt_U1_2] = (U1_trackBar_2, () => DataConvert.DecimalToHexStr(Convert.ToInt32(txt_U1_2.Value), 4) ?? "", val =>
             {
                 Form1.GallaLorModel.FreqError.U1_ErrorValue_Comm_RX = val;
             }, () =>
             {
-                return "11" + (DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown2.Value * 1000000), 8)) ?? "";
+                return "11" + (DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown2.Value * 1000000), 8)) ?? "";
             });
 
             // The dictionary is filled completely before any handler is attached, so commUtil's
@@ -261,7 +261,7 @@ namespace GallaLor
             {
                 // The string is 00, then the frequency in millionths at width 8, then the error at
                 // width 4; the default 435.125 gives 435125000, paired with the error in txt_U1_1.
-                var str = "00" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown1.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_1.Value), 4);
+                var str = "00" + DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown1.Value * 1000000), 8) + DataConvert.DecimalToHexStr(Convert.ToInt32(txt_U1_1.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -276,7 +276,7 @@ namespace GallaLor
             {
                 // Same layout with the receive prefix 11, pairing this box's frequency with the
                 // error in txt_U1_2.
-                var str = "11" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown2.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_U1_2.Value), 4);
+                var str = "11" + DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown2.Value * 1000000), 8) + DataConvert.DecimalToHexStr(Convert.ToInt32(txt_U1_2.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -322,7 +322,7 @@ namespace GallaLor
             if (!commUtil.IsInit)
             {
                 // The default 155.125 gives 155125000, paired with the error in txt_V1_1.
-                var str = "00" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown4.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V1_1.Value), 4);
+                var str = "00" + DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown4.Value * 1000000), 8) + DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V1_1.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -335,7 +335,7 @@ namespace GallaLor
             if (!commUtil.IsInit)
             {
                 // Pairs this box's frequency with the error in txt_V1_2, using the receive prefix 11.
-                var str = "11" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(numericUpDown3.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V1_2.Value), 4);
+                var str = "11" + DataConvert.DecimalToHexStr(Convert.ToInt32(numericUpDown3.Value * 1000000), 8) + DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V1_2.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -348,7 +348,7 @@ namespace GallaLor
             if (!commUtil.IsInit)
             {
                 // The default 240.125 gives 240125000, paired with the error in txt_V2_1.
-                var str = "00" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown2.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_1.Value), 4);
+                var str = "00" + DataConvert.DecimalToHexStr(Convert.ToInt32(noScrollNumericUpDown2.Value * 1000000), 8) + DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V2_1.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }
@@ -362,7 +362,7 @@ namespace GallaLor
             {
                 // Pairs this box's frequency with the error in txt_V2_2, using the receive prefix
                 // 11 like the other receive handlers.
-                var str = "11" + DataConvert.DecimalToDoubleStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8) + DataConvert.DecimalToDoubleStr(Convert.ToInt32(txt_V2_2.Value), 4);
+                var str = "11" + DataConvert.DecimalToHexStr(Convert.ToInt32(noScrollNumericUpDown1.Value * 1000000), 8) + DataConvert.DecimalToHexStr(Convert.ToInt32(txt_V2_2.Value), 4);
                 commUtil.SendLaunchStr(str);
             }
         }

@@ -507,7 +507,7 @@ namespace GallaLor
                 // Worked trace: the box is 37 and the slider is 30, so the slider moves to 37, the
                 // model receives 37, and the frame carries the prefix followed by the converted
                 // 37. During binding, IsInit skips only this send.
-                LaunchPower(prefix + DataConvert.DecimalToDoubleStr(numericUpDown.Value,2,false));
+                LaunchPower(prefix + DataConvert.DecimalToHexStr(numericUpDown.Value,2,false));
             }
         }
 

@@ -219,40 +219,40 @@ namespace GallaLor
         private void InitFreqDeviationNumericUpDownControls()
         {
             // Each hexPrefix lambda reads its box's Value at the moment it is called, not when the
-            // dictionary is built. It puts ten zeros before the DataConvert.DecimalToDoubleStr
+            // dictionary is built. It puts ten zeros before the DataConvert.DecimalToHexStr
             // result and two zeros after it.
             _TxToneMappings = new Dictionary<NumericUpDown, (TrackBar, Func<string>, Action<int>, string)>
          {
-             { txt_V1_TXTone1, (trackBar_V1_TXTone1, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone1.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T1 = val, "000000") },
-             { txt_V1_TXTone2, (trackBar_V1_TXTone2, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone2.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T1 = val, "010000") },
-             { txt_V1_TXTone3, (trackBar_V1_TXTone3, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone3.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T2 = val, "000001") },
-             { txt_V1_TXTone4, (trackBar_V1_TXTone4, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone4.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T2 = val, "010001") },
-             { txt_V1_TXTone5, (trackBar_V1_TXTone5, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone5.Value, 2) + "00",val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T3 = val, "000002") },
-             { txt_V1_TXTone6, (trackBar_V1_TXTone6, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone6.Value, 2) + "00",val =>Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T3 = val, "010002") },
-             { txt_V1_TXTone7, (trackBar_V1_TXTone7, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone7.Value, 2) + "00",val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T4 = val, "000003") },
-             { txt_V1_TXTone8, (trackBar_V1_TXTone8, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone8.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T4 = val, "010003") },
-             { txt_V1_TXTone9, (trackBar_V1_TXTone9, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone9.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T5 = val, "000004") },
-             { txt_V1_TXTone10, (trackBar_V1_TXTone10,() =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone10.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T5 = val, "010004") },
-             { txt_V1_TXTone11, (trackBar_V1_TXTone11, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone11.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T6 = val, "000005") },
-             { txt_V1_TXTone12, (trackBar_V1_TXTone12, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone12.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T6 = val, "010005") },
-             { txt_V1_TXTone13, (trackBar_V1_TXTone13, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone13.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T7 = val, "000006") },
-             { txt_V1_TXTone14, (trackBar_V1_TXTone14, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_V1_TXTone14.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T7 = val, "010006") },
-             { txt_U1_TXTone1, (trackBar_U1_TXTone1, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone1.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T1 = val, "000200") },
-             { txt_U1_TXTone2, (trackBar_U1_TXTone2, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone2.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T1 = val, "010200") },
-             { txt_U1_TXTone3, (trackBar_U1_TXTone3, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone3.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T2 = val, "000201") },
-             { txt_U1_TXTone4, (trackBar_U1_TXTone4, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone4.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T2 = val, "010201") },
-             { txt_U1_TXTone5, (trackBar_U1_TXTone5, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone5.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T3 = val, "000202") },
-             { txt_U1_TXTone6, (trackBar_U1_TXTone6, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone6.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T3 = val, "010202") },
-             { txt_U1_TXTone7, (trackBar_U1_TXTone7, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone7.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T4 = val, "000203") },
-             { txt_U1_TXTone8, (trackBar_U1_TXTone8, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone8.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T4 = val, "010203") },
-             { txt_U1_TXTone9, (trackBar_U1_TXTone9, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone9.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T5 = val, "000204") },
-             { txt_U1_TXTone10, (trackBar_U1_TXTone10, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone10.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T5 = val, "010204") },
-             { txt_U1_TXTone11, (trackBar_U1_TXTone11, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone11.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T6 = val, "000205") },
-             { txt_U1_TXTone12, (trackBar_U1_TXTone12, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone12.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T6 = val, "010205") },
-             { txt_U1_TXTone13, (trackBar_U1_TXTone13, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone13.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T7 = val, "000206") },
-             { txt_U1_TXTone14, (trackBar_U1_TXTone14, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone14.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T7 = val, "010206") },
-             { txt_U1_TXTone15, (trackBar_U1_TXTone15, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone15.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T8 = val, "000207") },
-             { txt_U1_TXTone16, (trackBar_U1_TXTone16, () =>"0000000000" + DataConvert.DecimalToDoubleStr(txt_U1_TXTone16.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T8 = val,"010207") }
+             { txt_V1_TXTone1, (trackBar_V1_TXTone1, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone1.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T1 = val, "000000") },
+             { txt_V1_TXTone2, (trackBar_V1_TXTone2, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone2.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T1 = val, "010000") },
+             { txt_V1_TXTone3, (trackBar_V1_TXTone3, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone3.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T2 = val, "000001") },
+             { txt_V1_TXTone4, (trackBar_V1_TXTone4, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone4.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T2 = val, "010001") },
+             { txt_V1_TXTone5, (trackBar_V1_TXTone5, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone5.Value, 2) + "00",val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T3 = val, "000002") },
+             { txt_V1_TXTone6, (trackBar_V1_TXTone6, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone6.Value, 2) + "00",val =>Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T3 = val, "010002") },
+             { txt_V1_TXTone7, (trackBar_V1_TXTone7, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone7.Value, 2) + "00",val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T4 = val, "000003") },
+             { txt_V1_TXTone8, (trackBar_V1_TXTone8, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone8.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T4 = val, "010003") },
+             { txt_V1_TXTone9, (trackBar_V1_TXTone9, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone9.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T5 = val, "000004") },
+             { txt_V1_TXTone10, (trackBar_V1_TXTone10,() =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone10.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T5 = val, "010004") },
+             { txt_V1_TXTone11, (trackBar_V1_TXTone11, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone11.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T6 = val, "000005") },
+             { txt_V1_TXTone12, (trackBar_V1_TXTone12, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone12.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T6 = val, "010005") },
+             { txt_V1_TXTone13, (trackBar_V1_TXTone13, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone13.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Narrow_TXTone_CodecMICGAIN_T7 = val, "000006") },
+             { txt_V1_TXTone14, (trackBar_V1_TXTone14, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_V1_TXTone14.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.V1_Wide_TXTone_CodecMICGAIN_T7 = val, "010006") },
+             { txt_U1_TXTone1, (trackBar_U1_TXTone1, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone1.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T1 = val, "000200") },
+             { txt_U1_TXTone2, (trackBar_U1_TXTone2, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone2.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T1 = val, "010200") },
+             { txt_U1_TXTone3, (trackBar_U1_TXTone3, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone3.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T2 = val, "000201") },
+             { txt_U1_TXTone4, (trackBar_U1_TXTone4, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone4.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T2 = val, "010201") },
+             { txt_U1_TXTone5, (trackBar_U1_TXTone5, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone5.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T3 = val, "000202") },
+             { txt_U1_TXTone6, (trackBar_U1_TXTone6, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone6.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T3 = val, "010202") },
+             { txt_U1_TXTone7, (trackBar_U1_TXTone7, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone7.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T4 = val, "000203") },
+             { txt_U1_TXTone8, (trackBar_U1_TXTone8, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone8.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T4 = val, "010203") },
+             { txt_U1_TXTone9, (trackBar_U1_TXTone9, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone9.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T5 = val, "000204") },
+             { txt_U1_TXTone10, (trackBar_U1_TXTone10, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone10.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T5 = val, "010204") },
+             { txt_U1_TXTone11, (trackBar_U1_TXTone11, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone11.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T6 = val, "000205") },
+             { txt_U1_TXTone12, (trackBar_U1_TXTone12, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone12.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T6 = val, "010205") },
+             { txt_U1_TXTone13, (trackBar_U1_TXTone13, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone13.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T7 = val, "000206") },
+             { txt_U1_TXTone14, (trackBar_U1_TXTone14, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone14.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T7 = val, "010206") },
+             { txt_U1_TXTone15, (trackBar_U1_TXTone15, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone15.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Narrow_TXTone_CodecMICGAIN_T8 = val, "000207") },
+             { txt_U1_TXTone16, (trackBar_U1_TXTone16, () =>"0000000000" + DataConvert.DecimalToHexStr(txt_U1_TXTone16.Value, 2) + "00", val => Form1.GallaLorModel.TxTone.U1_Wide_TXTone_CodecMICGAIN_T8 = val,"010207") }
          };
 
             // The box's TextChanged sends on every edit, while the trackbar gets two handlers.

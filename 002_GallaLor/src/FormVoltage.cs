@@ -73,7 +73,7 @@ namespace GallaLor
                 {
                     return;
                 }
-                string NewVoltage_Saved = DataConvert.DecimalToDoubleStr(Form1.GallaLorModel.Voltage.Voltage_Saved, 4, true);
+                string NewVoltage_Saved = DataConvert.DecimalToHexStr(Form1.GallaLorModel.Voltage.Voltage_Saved, 4, true);
                 // The CRC covers only the value string. The frame is "0108" + "0206" + value +
                 // CRC, and the read request uses "0106" in the same place.
                 string NewVoltage_Saved_CRC = CRCHelper.CalculateCRC16(NewVoltage_Saved, 2, 2);

@@ -24,7 +24,7 @@ namespace SerialHelper
         /// </summary>
         public static string CalculateCRC16(string hex, int byteCount, int crcLen = 2)
         {
-            byte[] crc = CalculateCRC16(DataConvert.ToUTF16(hex).Take(byteCount).ToArray());
+            byte[] crc = CalculateCRC16(DataConvert.HexStrToBytes(hex).Take(byteCount).ToArray());
             return DataConvert.ByteToHexStr(crc.Take(crcLen).ToArray()).Replace(" ", "");
         }
     }

@@ -11,7 +11,7 @@ namespace SerialHelper
         /// <summary>
         /// Hex text to bytes: "31310132" gives 31 31 01 32.
         /// </summary>
-        public static byte[] ToUTF16(string hex)
+        public static byte[] HexStrToBytes(string hex)
         {
             byte[] bytes = new byte[hex.Length / 2];
             for (int i = 0; i < bytes.Length; i++)
@@ -48,14 +48,14 @@ namespace SerialHelper
         /// </summary>
         public static string DecimalToByteByBigEndian(decimal value, int byteCount)
         {
-            return DecimalToDoubleStr(value, byteCount * 2);
+            return DecimalToHexStr(value, byteCount * 2);
         }
 
         /// <summary>
         /// Hex text of the whole number in hexChars characters, high byte first, or low byte first
         /// when littleEndian is set: 4660 with 4 characters gives "1234", or "3412".
         /// </summary>
-        public static string DecimalToDoubleStr(decimal value, int hexChars, bool littleEndian = false)
+        public static string DecimalToHexStr(decimal value, int hexChars, bool littleEndian = false)
         {
             long number = (long)decimal.Truncate(value);
             var bytes = Enumerable.Range(0, hexChars / 2).Select(i => (byte)(number >> (8 * i)));

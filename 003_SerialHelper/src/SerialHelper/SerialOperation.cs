@@ -104,10 +104,10 @@ namespace SerialHelper
                 // subscription of each.
                 stream.ErrorReceived -= Sp_ErrorReceived;
                 stream.DataReceived -= Sp_DataReceived;
-                stream.PinChanged -= Sp_PortChanged;
+                stream.PinChanged -= Sp_PinChanged;
                 stream.ErrorReceived += Sp_ErrorReceived; //串口错误事件
                 stream.DataReceived += Sp_DataReceived; //串口接收事件
-                stream.PinChanged += Sp_PortChanged; //pin引脚事件
+                stream.PinChanged += Sp_PinChanged; //pin引脚事件
 
                 try
                 {
@@ -231,7 +231,7 @@ namespace SerialHelper
             lock (resultBytes) resultBytes.Clear();
         }
 
-        public void Sp_PortChanged(object sender, SerialPinChangedEventArgs e)
+        public void Sp_PinChanged(object sender, SerialPinChangedEventArgs e)
         {
         }
 
@@ -308,8 +308,7 @@ namespace SerialHelper
             Logs.Info("准备发送一次数据,数据:" + data);
             // Writes data.Length / 2 bytes from the start of the converted array, so a
             // 10-character string writes 5 bytes; Write throws if that count exceeds the array.
-            var SenndBytes = DataConvert.ToUTF16(data);
-            stream.Write(SenndBytes, 0, data.Length / 2);
+            stream.Write(DataConvert.HexStrToBytes(data), 0, data.Length / 2);
 
             // The write is synchronous; awaiting a completed task only gives the method its Task
             // signature.
