@@ -459,29 +459,16 @@ namespace GallaLor
             Form1.GallaLorModel.Power.Power_U1_Power30 = val;
         }
 
-        /// <summary>
-        /// In the source, step 31 is followed by step 44, not 32. From here on the U1 handlers come
-        /// in blocks of three consecutive steps (32–34, 35–37, 38–40, 41–43), and each block is
-        /// followed by one step from the 44–48 run.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting31_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power31 = val;
         }
 
-        /// <summary>
-        /// The order of methods in a class has no effect on which handler runs or what it writes.
-        /// This one sets only Power_U1_Power44, wherever it is placed.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting44_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power44 = val;
         }
 
-        /// <summary>
-        /// Start of the first three-step block, 32 to 34. These handlers write Power_U1_Power32
-        /// through Power_U1_Power34 in the same direct way.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting32_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power32 = val;
@@ -497,19 +484,11 @@ namespace GallaLor
             Form1.GallaLorModel.Power.Power_U1_Power34 = val;
         }
 
-        /// <summary>
-        /// Step 45 follows the 32–34 block, just as step 44 followed step 31. Only its target,
-        /// Power_U1_Power45, matters at runtime.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting45_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power45 = val;
         }
 
-        /// <summary>
-        /// Block 35–37 begins here. When searching for a step by number, note that each block is
-        /// offset by the interleaved 44–48 handlers.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting35_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power35 = val;
@@ -525,10 +504,6 @@ namespace GallaLor
             Form1.GallaLorModel.Power.Power_U1_Power37 = val;
         }
 
-        /// <summary>
-        /// Step 46 closes the 35–37 block in the interleaved layout and writes only
-        /// Power_U1_Power46.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting46_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power46 = val;
@@ -549,11 +524,6 @@ namespace GallaLor
             Form1.GallaLorModel.Power.Power_U1_Power40 = val;
         }
 
-        /// <summary>
-        /// Step 47 follows the 38–40 block. When adding or removing a U1 step, check both the
-        /// ascending run and the interleaved 44–48 entries so that no number is duplicated or
-        /// skipped.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting47_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power47 = val;
@@ -569,10 +539,6 @@ namespace GallaLor
             Form1.GallaLorModel.Power.Power_U1_Power42 = val;
         }
 
-        /// <summary>
-        /// Step 43 ends the last three-step block. Together with the entries above, every U1 step
-        /// from 1 to 43 now has exactly one handler.
-        /// </summary>
         private void quaravioPowerSelection_U1Setting43_SettingChange(int val)
         {
             Form1.GallaLorModel.Power.Power_U1_Power43 = val;
