@@ -178,12 +178,12 @@ namespace GallaLor
                 {
                     // The result is a set of key/value pairs. The first key tells whether reading
                     // worked and the first value holds the loaded model.
-                    var xxx = FileReader.ReadJsonFile(fileDialog.FileName);
-                    if (xxx != null && xxx.ElementAt(0).Key)
+                    var readResult = FileReader.ReadJsonFile(fileDialog.FileName);
+                    if (readResult != null && readResult.ElementAt(0).Key)
                     {
                         // Replaces the whole shared model object, not single fields, so every
                         // section comes from the file.
-                        GallaLorModel = xxx.ElementAt(0).Value;
+                        GallaLorModel = readResult.ElementAt(0).Value;
                         MessageBox.Show("读取成功");
                     }
                     else
@@ -284,20 +284,20 @@ namespace GallaLor
             try 
             {
                 // Copies the chunk, so the buffer never shares the caller's array.
-                byte[] p1 = e.ToArray();
+                byte[] chunk = e.ToArray();
                 if (AllBytes == null || AllBytes.Length == 0)
                 {
-                    AllBytes = p1;
+                    AllBytes = chunk;
                 }
                 else
                 {
                     // Grows the buffer by allocating a new array and copying the old bytes, then
                     // the new ones. For example, 40 buffered bytes plus a 40-byte chunk give an
                     // 80-byte array.
-                    byte[] arr_send = new byte[AllBytes.Length + p1.Length];
-                    Array.Copy(AllBytes, 0, arr_send, 0, AllBytes.Length);
-                    Array.Copy(p1, 0, arr_send, AllBytes.Length, p1.Length);
-                    AllBytes = arr_send;
+                    byte[] merged = new byte[AllBytes.Length + chunk.Length];
+                    Array.Copy(AllBytes, 0, merged, 0, AllBytes.Length);
+                    Array.Copy(chunk, 0, merged, AllBytes.Length, chunk.Length);
+                    AllBytes = merged;
                 }
                 // Returns early until the buffer is longer than the size listed for the current
                 // status; for read-all it must reach at least 1377 bytes. Example with Power: a
@@ -332,11 +332,11 @@ namespace GallaLor
 
                 if (e != null)
                 {
-                    bool IsMt = true;
+                    bool searchingForHeader = true;
                     // Finds the frame start by dropping one leading byte at a time. It stops when
                     // the first bytes match a known header (five bytes, or four for the last
                     // pattern) or when five bytes or fewer remain.
-                    while (e.Length > 5 & IsMt)
+                    while (e.Length > 5 & searchingForHeader)
                     {
                         if (e[0] == 0x01 && e[1] == 0x03 && e[2] == 0x03 && e[3] == 0x06 && e[4] == 0x41
                             || e[0] == 0x01 && e[1] == 0x04 && e[2] == 0x03 && e[3] == 0x06 && e[4] == 0x41
@@ -358,7 +358,7 @@ namespace GallaLor
                             || e[0] == 0x31 && e[1] == 0x31 && e[2] == 0x01 && e[3] == 0x32 && e[4] == 0x41
                             || e[0] == 0x01 && e[1] == 0x04 && e[2] == 0x05 && e[3] == 0x06)
                         {
-                            IsMt = false;
+                            searchingForHeader = false;
                         }
                         else
                         {
@@ -565,7 +565,7 @@ namespace GallaLor
                                 GallaLorModel.Voltage.Voltage_ADC = 0;
                                 // Little-endian 16-bit value: for example, 0x34 then 0x12 gives
                                 // 0x1234, which is 4660.
-                                GallaLorModel.Voltage.Voltage_Saved = (int)(datas[1161] | (datas[1162] << 8));
+                                GallaLorModel.Voltage.Voltage_Saved = datas[1161] | (datas[1162] << 8);
                                 FormVoltageSetConfig?.Invoke();
                             }
                             if (DataConvert.BytesToStr(datas, 1163, 4) == "ACFG")
@@ -655,18 +655,18 @@ namespace GallaLor
                     }
                     // The frame is these four bytes, then 0x00 and a big-endian 16-bit length,
                     // then the block, then the CRC.
-                    List<byte> lstxX50A = [0x31, 0x31, 0x02, 0x32];
+                    List<byte> frame = [0x31, 0x31, 0x02, 0x32];
                     byte[] model_bytes = GetAllTunerFunction(GallaLorModel);
                     int model_bytesLen = (int)model_bytes?.Length;
                     // For the 1367-byte block the length bytes are 0x05 0x57 (5 × 256 + 87).
-                    List<byte> lstxX52A = [0x00, (byte)(model_bytesLen >> 8), (byte)model_bytesLen];
-                    lstxX52A.AddRange(model_bytes);
+                    List<byte> lengthAndBlock = [0x00, (byte)(model_bytesLen >> 8), (byte)model_bytesLen];
+                    lengthAndBlock.AddRange(model_bytes);
                     // The CRC covers only the 0x00, the length and the block; the four leading
                     // bytes are outside it. It is therefore taken before the two lists are joined.
-                    byte[] crcBytes = CRCHelper.CalculateCRC16(lstxX52A.ToArray());
-                    lstxX50A.AddRange(lstxX52A);
-                    lstxX50A.AddRange(crcBytes);
-                    SerialOperation.DataSend(lstxX50A.ToArray());
+                    byte[] crcBytes = CRCHelper.CalculateCRC16(lengthAndBlock.ToArray());
+                    frame.AddRange(lengthAndBlock);
+                    frame.AddRange(crcBytes);
+                    SerialOperation.DataSend(frame.ToArray());
                 }
             }
             catch (Exception ex)
@@ -695,43 +695,43 @@ namespace GallaLor
             try
             {
 
-                byte[] power_val = Encoding.ASCII.GetBytes("TPWR");
+                byte[] tpwr = Encoding.ASCII.GetBytes("TPWR");
                 // CopyModifyToTotal places the 4-byte tag at the given offset. Each payload then
                 // goes straight after it, at that offset plus 4.
-                arr_total = DataConvert.CopyModifyToTotal(arr_total, power_val, 4, 0);
+                arr_total = DataConvert.CopyModifyToTotal(arr_total, tpwr, 4, 0);
                 //1.0 总发射功率值 TPWR
-                byte[] data_bytesss = model.Power.ToByteArrayByModel<Power>();
+                byte[] powerBytes = model.Power.ToByteArrayByModel<Power>();
                 // A null result leaves that payload as zeros. A payload must fit before the next
                 // tag, here at most 96 bytes before TDEV at 100, to match the Take(96) on reading.
-                if (data_bytesss != null)
-                    Array.Copy(data_bytesss, 0, arr_total, 0 + power_val.Length, data_bytesss.Length);
+                if (powerBytes != null)
+                    Array.Copy(powerBytes, 0, arr_total, 0 + tpwr.Length, powerBytes.Length);
                 //2.0总频偏值  TDEV
-                byte[] dev_val = Encoding.ASCII.GetBytes("TDEV");
-                arr_total = DataConvert.CopyModifyToTotal(arr_total, dev_val, 4, 100);
-                byte[] data_bytesss5 = model.FreqDeviation_Ana.ToByteArrayByModel<FreqDeviation_Ana>();
-                if (data_bytesss5 != null)
-                    Array.Copy(data_bytesss5, 0, arr_total, 100 + dev_val.Length, data_bytesss5.Length);
+                byte[] tdev = Encoding.ASCII.GetBytes("TDEV");
+                arr_total = DataConvert.CopyModifyToTotal(arr_total, tdev, 4, 100);
+                byte[] freqDevAnaBytes = model.FreqDeviation_Ana.ToByteArrayByModel<FreqDeviation_Ana>();
+                if (freqDevAnaBytes != null)
+                    Array.Copy(freqDevAnaBytes, 0, arr_total, 100 + tdev.Length, freqDevAnaBytes.Length);
                 //3.0总频差值 FERR
-                byte[] fer_val = Encoding.ASCII.GetBytes("FERR");
-                arr_total = DataConvert.CopyModifyToTotal(arr_total, fer_val, 4, 134);
-                byte[] data_bytesss6 = model.FreqError.ToByteArrayByModel<FreqError>();
-                if (data_bytesss6 != null)
-                    Array.Copy(data_bytesss6, 0, arr_total, 134 + fer_val.Length, data_bytesss6.Length);
+                byte[] ferr = Encoding.ASCII.GetBytes("FERR");
+                arr_total = DataConvert.CopyModifyToTotal(arr_total, ferr, 4, 134);
+                byte[] freqErrorBytes = model.FreqError.ToByteArrayByModel<FreqError>();
+                if (freqErrorBytes != null)
+                    Array.Copy(freqErrorBytes, 0, arr_total, 134 + ferr.Length, freqErrorBytes.Length);
                 byte[] atxg = Encoding.ASCII.GetBytes("ATXG");
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, atxg, 4, 150);
-                byte[] data_bytesss7 = model.TxTone.ToByteArrayByModel<TxTone>();
-                if (data_bytesss7 != null)
-                    Array.Copy(data_bytesss7, 0, arr_total, 150 + atxg.Length, data_bytesss7.Length);
+                byte[] txToneBytes = model.TxTone.ToByteArrayByModel<TxTone>();
+                if (txToneBytes != null)
+                    Array.Copy(txToneBytes, 0, arr_total, 150 + atxg.Length, txToneBytes.Length);
                 byte[] rbpf = Encoding.ASCII.GetBytes("RBPF");
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, rbpf, 4, 490);
-                byte[] data_bytesss8 = model.BandReceive.ToByteArrayByModel<BandReceive>();
-                if (data_bytesss8 != null)
-                    Array.Copy(data_bytesss8, 0, arr_total, 490 + rbpf.Length, data_bytesss8.Length);
+                byte[] bandReceiveBytes = model.BandReceive.ToByteArrayByModel<BandReceive>();
+                if (bandReceiveBytes != null)
+                    Array.Copy(bandReceiveBytes, 0, arr_total, 490 + rbpf.Length, bandReceiveBytes.Length);
                 byte[] rsql = Encoding.ASCII.GetBytes("RSQL");
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, rsql, 4, 554);
-                byte[] data_bytesss9 = model.RXSquelch.ToByteArrayByModel<RXSquelch>();
-                if (data_bytesss9 != null)
-                    Array.Copy(data_bytesss9, 0, arr_total, 554 + rsql.Length, data_bytesss9.Length);
+                byte[] rxSquelchBytes = model.RXSquelch.ToByteArrayByModel<RXSquelch>();
+                if (rxSquelchBytes != null)
+                    Array.Copy(rxSquelchBytes, 0, arr_total, 554 + rsql.Length, rxSquelchBytes.Length);
                 byte[] drft = Encoding.ASCII.GetBytes("DRFT");
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, drft, 4, 767);
                 byte[] dpat = Encoding.ASCII.GetBytes("DPAT");
@@ -740,9 +740,9 @@ namespace GallaLor
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, dtxg, 4, 811);
                 byte[] dtde = Encoding.ASCII.GetBytes("DTDE");
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, dtde, 4, 1025);
-                byte[] data_bytesssA = model.FreqDeviation_Dig.ToByteArrayByModel<FreqDeviation_Dig>();
-                if (data_bytesssA != null)
-                    Array.Copy(data_bytesssA, 0, arr_total, 1025 + dtde.Length, data_bytesssA.Length);
+                byte[] freqDevDigBytes = model.FreqDeviation_Dig.ToByteArrayByModel<FreqDeviation_Dig>();
+                if (freqDevDigBytes != null)
+                    Array.Copy(freqDevDigBytes, 0, arr_total, 1025 + dtde.Length, freqDevDigBytes.Length);
                 byte[] drxg = Encoding.ASCII.GetBytes("DRXG");
                 arr_total = DataConvert.CopyModifyToTotal(arr_total, drxg, 4, 1101);
                 byte[] oobe = Encoding.ASCII.GetBytes("OOBE");
@@ -794,8 +794,7 @@ namespace GallaLor
             PortList = SerialOperation.SerialCheck();
             for (int i = 0; i < PortList.Count; i++)
             {
-                string item = PortList[i];
-                toolStripComboBox1.Items.Add(item);
+                toolStripComboBox1.Items.Add(PortList[i]);
             }
             if (PortList.Count > 0)
                 toolStripComboBox1.SelectedIndex = toolStripComboBox1.Items.Count - 1;
@@ -875,15 +874,15 @@ namespace GallaLor
             {
                 // An already open port makes this false, so entering is refused with the message
                 // below and the open port is not reused.
-                bool res1 = !serial.IsOpen();
+                bool portReady = !serial.IsOpen();
 
-                if (res1)
+                if (portReady)
                 {
                     // Opens the port named by the combo box text, which the port messages name too.
                     serial.CurrentPort = toolStripComboBox1.Text;
-                    res1 = await serial.SerialOpen(toolStripComboBox1.Text);
+                    portReady = await serial.SerialOpen(toolStripComboBox1.Text);
                 }
-                if (res1)
+                if (portReady)
                 {
                     // IsEnter takes the send result. If it is false, the user is told and nothing
                     // else changes.

@@ -79,7 +79,7 @@ namespace GallaLor
             if (CommissioningMode())
             {
                 // With IsSecondReminder set, starting a test can show two prompts in a row: this
-                // stop prompt, then the start prompt in LaunchPower.
+                // stop prompt, then the start prompt in LaunchTest.
                 if (IsSecondReminder)
                 {
                     DialogResult dialog = MessageBox.Show("是否停止？", "BER测试", MessageBoxButtons.OKCancel);
@@ -118,7 +118,7 @@ namespace GallaLor
                         // A stop is always sent before a start, so a test left running on the
                         // other button is ended first, and both buttons show it stopped.
                         CloseAllStatus();
-                        if (LaunchPower("01110206", "RX"))
+                        if (LaunchTest("01110206", "RX"))
                         {
                             // Clears both buttons before lighting this one, so at most one is
                             // Lime; for example, with TX running an RX click sends the stop and
@@ -160,7 +160,7 @@ namespace GallaLor
                     if (CancelLaunch())
                     {
                         CloseAllStatus();
-                        if (LaunchPower("01110106", "TX"))
+                        if (LaunchTest("01110106", "TX"))
                         {
                             CloseAllStatus();
                             Btn_StartTX.BackColor = Color.Lime;
@@ -179,7 +179,7 @@ namespace GallaLor
         /// <summary>
         /// 开启测试
         /// </summary>
-        private bool LaunchPower(string str, string type)
+        private bool LaunchTest(string str, string type)
         {
 
             if (CommissioningMode())

@@ -246,7 +246,7 @@ namespace GallaLor
         /// build their strings, so the stored value and the sent field differ by one (index 2 is
         /// sent as 3).
         /// </summary>
-        private void FS_Value_SelectedIndexChanged(object sender, EventArgs e)
+        private void FSK_Value_SelectedIndexChanged(object sender, EventArgs e)
         {
             Form1.GallaLorModel!.FreqDeviation_Dig.FSK_Value = FSK_Value.SelectedIndex;
         }

@@ -852,7 +852,7 @@ namespace GallaLor
             FSK_Value.Name = "FSK_Value";
             FSK_Value.Size = new System.Drawing.Size(113, 25);
             FSK_Value.TabIndex = 631;
-            FSK_Value.SelectedIndexChanged += FS_Value_SelectedIndexChanged;
+            FSK_Value.SelectedIndexChanged += FSK_Value_SelectedIndexChanged;
             // 
             // label3
             // 

@@ -111,7 +111,7 @@ namespace GallaLor
             }
         }
 
-        void Trackbar_MouseLeave(object? sender, EventArgs e)
+        void Trackbar_MouseUp(object? sender, EventArgs e)
         {
             if (sender is TrackBar tb && _FreqDeviationMappings != null && _FreqDeviationMappings.Any(l => l.Value.Trackbar == tb))
             {
@@ -219,10 +219,8 @@ namespace GallaLor
                 if (_FreqDeviationMappings.TryGetValue(kvp.Key, out var map))
                 {
                     map.Trackbar.ValueChanged += Trackbar_ValueChanged;
-                    // The handler named Trackbar_MouseLeave is attached to MouseUp, so it runs
-                    // when the mouse button is released over the slider, not when the pointer
-                    // leaves it.
-                    map.Trackbar.MouseUp += Trackbar_MouseLeave;
+                    // Trackbar_MouseUp runs when the mouse button is released over the slider.
+                    map.Trackbar.MouseUp += Trackbar_MouseUp;
                 }
             }
         }
@@ -250,9 +248,8 @@ namespace GallaLor
                 // The read request goes out as a fixed hex string through the string overload of
                 // DataSend, so it carries no payload or CRC built here. Its third byte pair is 03,
                 // against 04 in the send frame and 02 in the store command.
-                string cmd = "01870306";
                 // 发送串口命令
-                if (SerialOperation.DataSend(cmd))
+                if (SerialOperation.DataSend("01870306"))
                 {
                     // 设置读写状态
                     Form1.CurrentReadingStatus = ReadingStatus.RT_Freq_DIG;
@@ -330,8 +327,7 @@ namespace GallaLor
                 // Storing sends a fixed command with no payload. It does not check the result of
                 // DataSend and does not change Form1.CurrentReadingStatus, so it stores whatever
                 // values the radio already holds rather than the model's.
-                string command = "01870206";
-                SerialOperation.DataSend(command);
+                SerialOperation.DataSend("01870206");
             }
         }
 
@@ -355,12 +351,10 @@ namespace GallaLor
             // The prefix matches the code given to V1 entries in the mapping. Each
             // DecimalToByteByBigEndian call is asked for a width of one byte, so each value is
             // meant to fit in a single byte.
-            var cmd = "0000" //① mode ch
+            return "0000" //① mode ch
             + DataConvert.DecimalToByteByBigEndian(V1_Txt_MOD1_Narrow_1.Value, 1)
             + DataConvert.DecimalToByteByBigEndian(V1_Txt_MOD2_Narrow_1.Value, 1)
             + DataConvert.DecimalToByteByBigEndian(FSK_Value.SelectedIndex + 1, 1);
-
-            return cmd;
         }
     }
 }

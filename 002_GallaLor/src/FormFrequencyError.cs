@@ -113,8 +113,7 @@ namespace GallaLor
                 }
                 // Read request; the reading status and AllBytes are reset only when DataSend
                 // reports success, so a failed send leaves the previous state untouched.
-                string s = "010A0306";//指令
-                if (SerialHelper.SerialOperation.DataSend(s))
+                if (SerialHelper.SerialOperation.DataSend("010A0306"))
                 {
                     Form1.CurrentReadingStatus = Domain.ReadingStatus.BT_TC;
                     Form1.AllBytes = null;
@@ -134,8 +133,7 @@ namespace GallaLor
                 {
                     return;
                 }
-                string s = "010A0206";//指令
-                SerialHelper.SerialOperation.DataSend(s);
+                SerialHelper.SerialOperation.DataSend("010A0206");
             }
         }
 
@@ -151,22 +149,21 @@ namespace GallaLor
                 {
                     return;
                 }
-                byte[] buf = null;
                 // Serializes the whole model table to bytes; a null result becomes an empty hex
                 // string, so the frame then carries no payload and the CRC is computed over a
                 // count of 0.
-                buf = ZentaRo.Utils.ByteFieldHelper.ToByteArrayByModel<FreqError>(Form1.GallaLorModel.FreqError);
-                string len = (buf == null ? null : SerialHelper.DataConvert.ByteToHexStr(buf)) ?? "";
-                Serilog.Log.Information($"{len}");
+                byte[] buf = ZentaRo.Utils.ByteFieldHelper.ToByteArrayByModel<FreqError>(Form1.GallaLorModel.FreqError);
+                string hexStr = (buf == null ? null : SerialHelper.DataConvert.ByteToHexStr(buf)) ?? "";
+                Serilog.Log.Information($"{hexStr}");
                 // Any spaces are removed so the string is pure hex digits and its length is twice
                 // the byte count passed to the CRC: 12 bytes give 24 characters and a count of 12.
-                len = len.Replace(" ", "");
-                string len95 = CRCHelper.CalculateCRC16(len, len.Length / 2);
+                hexStr = hexStr.Replace(" ", "");
+                string crc = CRCHelper.CalculateCRC16(hexStr, hexStr.Length / 2);
                 // The full frame of head, payload and CRC is always shown for confirmation,
                 // whatever IsSecondReminder says, and is sent only on OK.
-                if (MessageBox.Show($"{"010A0406"}{len}{len95}", "指令信息", MessageBoxButtons.OKCancel) == DialogResult.OK)
+                if (MessageBox.Show($"010A0406{hexStr}{crc}", "指令信息", MessageBoxButtons.OKCancel) == DialogResult.OK)
                 {
-                    SerialHelper.SerialOperation.DataSend($"{"010A0406"}{len}{len95}");
+                    SerialHelper.SerialOperation.DataSend($"010A0406{hexStr}{crc}");
                 }
             }
         }
@@ -233,7 +230,7 @@ namespace GallaLor
                 if (commUtil._Mappings_sendValueStr.TryGetValue(control.Key, out var value))
                 {
                     value.trackBar.ValueChanged += commUtil.Trackbar_ValueChanged;
-                    value.trackBar.MouseUp += commUtil.Trackbar_MouseLeave;
+                    value.trackBar.MouseUp += commUtil.Trackbar_MouseUp;
                 }
             }
         }

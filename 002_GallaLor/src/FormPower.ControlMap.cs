@@ -4,7 +4,7 @@
  * code string, then attaches the form's change handlers to every control in that table. The table
  * holds 96 entries in three runs: 28 for V1, 20 for V2 and 48 for U1, each run split into groups
  * of four. Once it has run, editing a box raises Power_ValueChanged, and moving a slider raises
- * Trackbar_ValueChanged and, on mouse release, Trackbar_MouseLeave. The method must run after the
+ * Trackbar_ValueChanged and, on mouse release, Trackbar_MouseUp. The method must run after the
  * designer has created every listed control, because the controls are read as keys and values
  * here.
  */
@@ -155,13 +155,12 @@ namespace GallaLor
                 // removing the earlier ones, a second call makes every event run its handler
                 // twice.
                 mapping.Value.Item1.ValueChanged += Trackbar_ValueChanged;
-                // The slider's MouseUp is wired to the method named Trackbar_MouseLeave. It
-                // therefore fires once when a mouse button is released over the slider, at the end
-                // of a drag or click, rather than when the pointer leaves the control. Unlike
+                // Trackbar_MouseUp fires once when a mouse button is released over the slider, at
+                // the end of a drag or click. Unlike
                 // ValueChanged, this gives one event per gesture, no matter how many steps the
                 // drag passed through. Keyboard and mouse-wheel changes never raise MouseUp, so
                 // for those changes only Trackbar_ValueChanged runs.
-                mapping.Value.Item1.MouseUp += Trackbar_MouseLeave;
+                mapping.Value.Item1.MouseUp += Trackbar_MouseUp;
             }
         }
 

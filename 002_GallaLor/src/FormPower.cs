@@ -4,7 +4,7 @@
  * is also pushed to the device through SerialOperation. Typed edits go through Power_ValueChanged
  * into HandleNumValueChanged, which moves the slider, writes the model and sends a live frame. A
  * slider drag only copies its value into the box, because the box's TextChanged handler is
- * detached while the value is copied; that value is sent when the pointer leaves the slider. Every
+ * detached while the value is copied; that value is sent when the mouse button is released over the slider. Every
  * device action first passes CommissioningMode, which reads Form1.IsEnter, and Form1 calls
  * FormPowerSetConfig to rebind the controls from the model.
  */
@@ -542,15 +542,14 @@ namespace GallaLor
                 pair.Key.Value = tb.Value;
                 // The handler is attached again right after the copy. As a result, dragging a
                 // slider changes the box's text without passing through Power_ValueChanged, and
-                // the live send waits for Trackbar_MouseLeave.
+                // the live send waits for Trackbar_MouseUp.
                 pair.Key.TextChanged += Power_ValueChanged;
 
             }
         }
-        private void Trackbar_MouseLeave(object sender, EventArgs e)
+        private void Trackbar_MouseUp(object sender, EventArgs e)
         {
-            // The flag is set for every slider the pointer leaves, mapped or not, before the
-            // lookup.
+            // The flag is set for every slider released, mapped or not, before the lookup.
             Form1.IsNeedSend = true;
             if (sender is System.Windows.Forms.TrackBar tb
         && _powerMappings != null
@@ -559,7 +558,7 @@ namespace GallaLor
                 var pair = _powerMappings.First(l => l.Value.trackBar == tb);
                 // Runs the whole typed-edit path for the paired box. The slider already matches
                 // the box, so no sync happens, but the model is written and a live frame is sent
-                // each time the pointer leaves, even when the value did not change.
+                // each time the button is released, even when the value did not change.
                 HandleNumValueChanged(pair.Key, pair.Value.trackBar, pair.Value.updateModel,pair.Value.prefix);
             }
 

@@ -8,7 +8,7 @@ namespace GallaLor {
     public partial class FormReciver : DockContent {
         private void InitNumericUpDownControls() {
         // 映射NumericUpDown到TrackBar和处理函数
-        commUtil._Mappings_sendValueStr = new Dictionary<NumericUpDown, (TrackBar trackBar, Func<string> getter, Action<int> setter, Func<string> bandKHzRange)>
+        commUtil._Mappings_sendValueStr = new Dictionary<NumericUpDown, (TrackBar trackBar, Func<string> sendValueStr, Action<int> action, Func<string> sendNameStr)>
             {
                 {testvalue_num,        (testValue,        () => Convert.ToInt32(testvalue_num.Value).ToString("X2"),                                    (val) => Form1.GallaLorModel.RXSquelch.TestValue = val,          () =>"")},
 

@@ -21,19 +21,19 @@ namespace GallaLor
 
         public void NumericUpDown_ValueChanged(object? sender, EventArgs e)
         {
-            NumericUpDown? nmrudict = sender as NumericUpDown;
+            NumericUpDown? numericUpDown = sender as NumericUpDown;
             // The sender must be a NumericUpDown with an entry in the mapping; any other sender is
             // ignored and nothing is sent.
-            if (nmrudict is not null && commUtil._Mappings_sendValueStr.TryGetValue(nmrudict, out var item))
+            if (numericUpDown is not null && commUtil._Mappings_sendValueStr.TryGetValue(numericUpDown, out var item))
             {
                 // The slider is written only when it differs, so a value that came from the slider
                 // handler stops here instead of being set again.
-                if (nmrudict.Value != item.trackBar.Value)
+                if (numericUpDown.Value != item.trackBar.Value)
                 {
                     // Convert.ToInt32 rounds a decimal to the nearest integer with ties to even,
                     // so 2.5 becomes 2 and 3.5 becomes 4. The result must lie within the slider's
                     // Minimum and Maximum, or TrackBar throws.
-                    item.trackBar.Value = Convert.ToInt32(nmrudict.Value);
+                    item.trackBar.Value = Convert.ToInt32(numericUpDown.Value);
                 }
                 // The action receives the slider's integer value rather than the decimal. It runs
                 // on every numeric change, even when the slider already matched.

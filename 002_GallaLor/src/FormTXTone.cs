@@ -42,7 +42,7 @@ namespace GallaLor
         /// counting from 00. So txt_U1_TXTone4 (U1 wide T2) gets 010201. Null until the constructor
         /// builds it.
         /// </summary>
-        private Dictionary<NumericUpDown, (TrackBar trackbar, Func<string> hexPrefix, Action<int> updateModel, string sendValueStr)>? _TxToneMappings;
+        private Dictionary<NumericUpDown, (TrackBar trackbar, Func<string> sendValueStr, Action<int> updateModel, string prefix)>? _TxToneMappings;
         public FormTXTone()
         {
             InitializeComponent();
@@ -53,8 +53,8 @@ namespace GallaLor
             // controls without syncing trackbars or sending commands. On later rebinds the
             // handlers are attached, and IsInit is what holds back the sends.
             Init_BindData();
-            //频偏绑定数据
-            InitFreqDeviationNumericUpDownControls();
+            //TXTone绑定数据
+            InitTxToneNumericUpDownControls();
             //给上下键步进值的文本框的文本改变时触发事件
             StepValue_1.TextChanged += Narrow_ValueChanged;
             StepValue_2.TextChanged += Wide_ValueChanged;
@@ -216,9 +216,9 @@ namespace GallaLor
 
             IsInit = false;
         }
-        private void InitFreqDeviationNumericUpDownControls()
+        private void InitTxToneNumericUpDownControls()
         {
-            // Each hexPrefix lambda reads its box's Value at the moment it is called, not when the
+            // Each sendValueStr lambda reads its box's Value at the moment it is called, not when the
             // dictionary is built. It puts ten zeros before the DataConvert.DecimalToHexStr
             // result and two zeros after it.
             _TxToneMappings = new Dictionary<NumericUpDown, (TrackBar, Func<string>, Action<int>, string)>
@@ -257,7 +257,7 @@ namespace GallaLor
 
             // The box's TextChanged sends on every edit, while the trackbar gets two handlers.
             // ValueChanged only mirrors the position into the box, and MouseUp, handled by
-            // Trackbar_MouseLeave, updates the model and sends once per release, so a drag does
+            // Trackbar_MouseUp, updates the model and sends once per release, so a drag does
             // not send on each tick.
             foreach (var mapping in _TxToneMappings)
             {
@@ -265,7 +265,7 @@ namespace GallaLor
                 if (_TxToneMappings.TryGetValue(mapping.Key, out var value))
                 {
                     value.trackbar.ValueChanged += Trackbar_ValueChanged;
-                    value.trackbar.MouseUp += Trackbar_MouseLeave;
+                    value.trackbar.MouseUp += Trackbar_MouseUp;
                 }
             }
 
@@ -288,8 +288,8 @@ namespace GallaLor
         }
 
         /// <summary>
-        /// Callers pass the mapping's hexPrefix() result as sendValueStr and its six-character
-        /// point code as prefix, so the sent string is code first, then value. For txt_V1_TXTone3
+        /// Callers pass the mapping's sendValueStr() result and its six-character point code as
+        /// prefix, so the sent string is code first, then value. For txt_V1_TXTone3
         /// that is "010B0106" + "000001" + "0000000000" + converted value + "00".
         /// </summary>
         private void HandleNumValueChanged(NumericUpDown numericUpDown, TrackBar trackBar, string sendValueStr, Action<int> updateModel, string prefix)
@@ -326,7 +326,7 @@ namespace GallaLor
                 if (_TxToneMappings.TryGetValue(numericUpDown, out var mappingInfo))
                 {
                     // 处理数值变更逻辑  
-                    HandleNumValueChanged(numericUpDown, mappingInfo.trackbar, mappingInfo.hexPrefix(), mappingInfo.updateModel, mappingInfo.sendValueStr);
+                    HandleNumValueChanged(numericUpDown, mappingInfo.trackbar, mappingInfo.sendValueStr(), mappingInfo.updateModel, mappingInfo.prefix);
                 }
             }
         }
@@ -357,7 +357,7 @@ namespace GallaLor
             }
         }
 
-        void Trackbar_MouseLeave(object? sender, EventArgs e)
+        void Trackbar_MouseUp(object? sender, EventArgs e)
         {
             _ = Task.Delay(10);
             // 假设sender是一个TrackBar类型  
@@ -368,7 +368,7 @@ namespace GallaLor
                 // Runs the same path as a box edit, with box and trackbar already equal, so it
                 // stores the trackbar value in the model and sends it. A click that did not move
                 // the thumb still sends.
-                HandleNumValueChanged(foundMapping.Key, foundMapping.Value.trackbar, foundMapping.Value.hexPrefix(), foundMapping.Value.updateModel, foundMapping.Value.sendValueStr);
+                HandleNumValueChanged(foundMapping.Key, foundMapping.Value.trackbar, foundMapping.Value.sendValueStr(), foundMapping.Value.updateModel, foundMapping.Value.prefix);
             }
         }
         /// <summary>

@@ -94,8 +94,8 @@ namespace GallaLor
                 // The payload is VOX_Saved then VOX_Step, each formatted by DecimalToHexStr
                 // with 4 and true. The CRC is computed over that payload and appended after it.
                 // The values come from the model, not from the controls.
-                string dataStr = DataConvert.DecimalToHexStr(Convert.ToDecimal(Form1.GallaLorModel.Vox.VOX_Saved), 4, true);
-                dataStr += DataConvert.DecimalToHexStr(Convert.ToDecimal(Form1.GallaLorModel.Vox.VOX_Step), 4, true);
+                string dataStr = DataConvert.DecimalToHexStr(Form1.GallaLorModel.Vox.VOX_Saved, 4, true);
+                dataStr += DataConvert.DecimalToHexStr(Form1.GallaLorModel.Vox.VOX_Step, 4, true);
                 string CRCStr = CRCHelper.CalculateCRC16(dataStr, 4, 2);
                 // Unlike the other buttons, the full command text is always shown and must be
                 // confirmed with OK, whatever IsSecondReminder says.
@@ -114,8 +114,8 @@ namespace GallaLor
                 {
                     return;
                 }
-                string dataStr = DataConvert.DecimalToHexStr(Convert.ToDecimal(Form1.GallaLorModel.Vox.VOX_Saved), 4, true);
-                dataStr += DataConvert.DecimalToHexStr(Convert.ToDecimal(Form1.GallaLorModel.Vox.VOX_Step), 4, true);
+                string dataStr = DataConvert.DecimalToHexStr(Form1.GallaLorModel.Vox.VOX_Saved, 4, true);
+                dataStr += DataConvert.DecimalToHexStr(Form1.GallaLorModel.Vox.VOX_Step, 4, true);
                 string CRCStr = CRCHelper.CalculateCRC16(dataStr, 4, 2);
 
                 // Same payload and CRC as the send-to-radio button, but with a different prefix

@@ -154,12 +154,12 @@ namespace GallaLor
             // 绑定事件
             foreach (var kvp in commUtil._Mappings)
             {
-                var inc = kvp.Key;
+                var numericUpDown = kvp.Key;
 
                 // The pairs are wired through the box's TextChanged, so edits to the text also
                 // reach the handler.
-                inc.TextChanged += NumericUpDown_ValueChanged;
-                if (commUtil._Mappings.TryGetValue(inc, out var ctrls))
+                numericUpDown.TextChanged += NumericUpDown_ValueChanged;
+                if (commUtil._Mappings.TryGetValue(numericUpDown, out var ctrls))
                     ctrls.trackBar.ValueChanged += Trackbar_ValueChanged;
             }
         }
@@ -171,12 +171,12 @@ namespace GallaLor
         /// <param name="e">事件参数</param>
         public void NumericUpDown_ValueChanged(object sender, EventArgs e)
         {
-            if (sender is NumericUpDown inc && commUtil._Mappings.TryGetValue(inc, out var ctrls))
+            if (sender is NumericUpDown numericUpDown && commUtil._Mappings.TryGetValue(numericUpDown, out var ctrls))
             {
                 // Both controls range from 0 to 65535, so the conversion stays in range. For
                 // example, typing 3012 moves the slider to 3012 and then sets Voltage_ADC to 3012.
-                if (inc.Value != ctrls.trackBar.Value)
-                    ctrls.trackBar.Value = Convert.ToInt32(inc.Value);
+                if (numericUpDown.Value != ctrls.trackBar.Value)
+                    ctrls.trackBar.Value = Convert.ToInt32(numericUpDown.Value);
 
                 ctrls.action(ctrls.trackBar.Value);
             }

@@ -4,7 +4,7 @@
  * slider's integer into the model through a callback, and then sends Send_Head plus a command
  * text. The command is sent only when IsInit is false and the Form1 test-mode flag is set. Slider
  * movement only copies the value into the box, with the box handler detached. The command for a
- * slider goes out when the pointer leaves it, through the same path as a box change.
+ * slider goes out when the mouse button is released over it, through the same path as a box change.
  */
 using GallaLor;
 using System;
@@ -221,7 +221,7 @@ namespace SerialHelper
 
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        public void Trackbar_MouseLeave(object? sender, EventArgs e)
+        public void Trackbar_MouseUp(object? sender, EventArgs e)
         {
             Task.Delay(10).Wait();
 
@@ -230,8 +230,9 @@ namespace SerialHelper
                 // 情形2：拖动完成后的值变更
                 if (_Mappings != null && _Mappings.Any(l => l.Value.trackBar == tb))
                 {
-                    // Each time the pointer leaves the slider, the full box path runs again: the
-                    // model is updated and the current value is sent, whether or not it changed.
+                    // Each time the mouse button is released over the slider, the full box path runs
+                    // again: the model is updated and the current value is sent, whether or not it
+                    // changed.
                     KeyValuePair<NumericUpDown, (TrackBar trackBar, Action<int> action, string sendStr)> keyValuePair = _Mappings.FirstOrDefault(l => l.Value.trackBar == tb);
 
                     HandleNumValueChanged(keyValuePair.Key, keyValuePair.Value.trackBar, keyValuePair.Value.action, keyValuePair.Value.sendStr);

@@ -112,52 +112,52 @@ namespace GallaLor.FileHelper
             {
                 // The entry holds the whole model; its Power section is fetched once, and each
                 // power field is then looked up by name in it.
-                var resultQu = JObject.Parse(DBService.Get("GallaLor"))["Power"].ToString();
+                var powerJson = JObject.Parse(DBService.Get("GallaLor"))["Power"].ToString();
 
                 #region 功率
                 // Only the keys listed below are read, and any other Power property keeps its
                 // default from the new model. A missing or non-numeric key becomes 0 instead of
                 // failing the load.
-                model.Power.Power_Emission = ReadFromJson(resultQu, "Power_Emission");
+                model.Power.Power_Emission = ReadFromJson(powerJson, "Power_Emission");
 
-                model.Power.Power_V1_Power1 = ReadFromJson(resultQu, "Power_V1_Power1");
-                model.Power.Power_V1_Power2 = ReadFromJson(resultQu, "Power_V1_Power2");
-                model.Power.Power_V1_Power3 = ReadFromJson(resultQu, "Power_V1_Power3");
-                model.Power.Power_V1_Power5 = ReadFromJson(resultQu, "Power_V1_Power5");
-                model.Power.Power_V1_Power6 = ReadFromJson(resultQu, "Power_V1_Power6");
-                model.Power.Power_V1_Power7 = ReadFromJson(resultQu, "Power_V1_Power7");
-                model.Power.Power_V1_Power9 = ReadFromJson(resultQu, "Power_V1_Power9");
-                model.Power.Power_V1_Power10 = ReadFromJson(resultQu, "Power_V1_Power10");
-                model.Power.Power_V1_Power11 = ReadFromJson(resultQu, "Power_V1_Power11");
-                model.Power.Power_V1_Power13 = ReadFromJson(resultQu, "Power_V1_Power13");
-                model.Power.Power_V1_Power14 = ReadFromJson(resultQu, "Power_V1_Power14");
-                model.Power.Power_V1_Power15 = ReadFromJson(resultQu, "Power_V1_Power15");
+                model.Power.Power_V1_Power1 = ReadFromJson(powerJson, "Power_V1_Power1");
+                model.Power.Power_V1_Power2 = ReadFromJson(powerJson, "Power_V1_Power2");
+                model.Power.Power_V1_Power3 = ReadFromJson(powerJson, "Power_V1_Power3");
+                model.Power.Power_V1_Power5 = ReadFromJson(powerJson, "Power_V1_Power5");
+                model.Power.Power_V1_Power6 = ReadFromJson(powerJson, "Power_V1_Power6");
+                model.Power.Power_V1_Power7 = ReadFromJson(powerJson, "Power_V1_Power7");
+                model.Power.Power_V1_Power9 = ReadFromJson(powerJson, "Power_V1_Power9");
+                model.Power.Power_V1_Power10 = ReadFromJson(powerJson, "Power_V1_Power10");
+                model.Power.Power_V1_Power11 = ReadFromJson(powerJson, "Power_V1_Power11");
+                model.Power.Power_V1_Power13 = ReadFromJson(powerJson, "Power_V1_Power13");
+                model.Power.Power_V1_Power14 = ReadFromJson(powerJson, "Power_V1_Power14");
+                model.Power.Power_V1_Power15 = ReadFromJson(powerJson, "Power_V1_Power15");
 
-                model.Power.Power_V2_Power1 = ReadFromJson(resultQu, "Power_V2_Power1");
-                model.Power.Power_V2_Power2 = ReadFromJson(resultQu, "Power_V2_Power2");
-                model.Power.Power_V2_Power3 = ReadFromJson(resultQu, "Power_V2_Power3");
-                model.Power.Power_V2_Power5 = ReadFromJson(resultQu, "Power_V2_Power5");
-                model.Power.Power_V2_Power6 = ReadFromJson(resultQu, "Power_V2_Power6");
-                model.Power.Power_V2_Power7 = ReadFromJson(resultQu, "Power_V2_Power7");
-                model.Power.Power_V2_Power9 = ReadFromJson(resultQu, "Power_V2_Power9");
-                model.Power.Power_V2_Power10 = ReadFromJson(resultQu, "Power_V2_Power10");
-                model.Power.Power_V2_Power11 = ReadFromJson(resultQu, "Power_V2_Power11");
-                model.Power.Power_V2_Power13 = ReadFromJson(resultQu, "Power_V2_Power13");
-                model.Power.Power_V2_Power14 = ReadFromJson(resultQu, "Power_V2_Power14");
-                model.Power.Power_V2_Power15 = ReadFromJson(resultQu, "Power_V2_Power15");
+                model.Power.Power_V2_Power1 = ReadFromJson(powerJson, "Power_V2_Power1");
+                model.Power.Power_V2_Power2 = ReadFromJson(powerJson, "Power_V2_Power2");
+                model.Power.Power_V2_Power3 = ReadFromJson(powerJson, "Power_V2_Power3");
+                model.Power.Power_V2_Power5 = ReadFromJson(powerJson, "Power_V2_Power5");
+                model.Power.Power_V2_Power6 = ReadFromJson(powerJson, "Power_V2_Power6");
+                model.Power.Power_V2_Power7 = ReadFromJson(powerJson, "Power_V2_Power7");
+                model.Power.Power_V2_Power9 = ReadFromJson(powerJson, "Power_V2_Power9");
+                model.Power.Power_V2_Power10 = ReadFromJson(powerJson, "Power_V2_Power10");
+                model.Power.Power_V2_Power11 = ReadFromJson(powerJson, "Power_V2_Power11");
+                model.Power.Power_V2_Power13 = ReadFromJson(powerJson, "Power_V2_Power13");
+                model.Power.Power_V2_Power14 = ReadFromJson(powerJson, "Power_V2_Power14");
+                model.Power.Power_V2_Power15 = ReadFromJson(powerJson, "Power_V2_Power15");
 
-                model.Power.Power_U1_Power1 = ReadFromJson(resultQu, "Power_U1_Power1");
-                model.Power.Power_U1_Power2 = ReadFromJson(resultQu, "Power_U1_Power2");
-                model.Power.Power_U1_Power3 = ReadFromJson(resultQu, "Power_U1_Power3");
-                model.Power.Power_U1_Power5 = ReadFromJson(resultQu, "Power_U1_Power5");
-                model.Power.Power_U1_Power6 = ReadFromJson(resultQu, "Power_U1_Power6");
-                model.Power.Power_U1_Power7 = ReadFromJson(resultQu, "Power_U1_Power7");
-                model.Power.Power_U1_Power9 = ReadFromJson(resultQu, "Power_U1_Power9");
-                model.Power.Power_U1_Power10 = ReadFromJson(resultQu, "Power_U1_Power10");
-                model.Power.Power_U1_Power11 = ReadFromJson(resultQu, "Power_U1_Power11");
-                model.Power.Power_U1_Power13 = ReadFromJson(resultQu, "Power_U1_Power13");
-                model.Power.Power_U1_Power14 = ReadFromJson(resultQu, "Power_U1_Power14");
-                model.Power.Power_U1_Power15 = ReadFromJson(resultQu, "Power_U1_Power15");
+                model.Power.Power_U1_Power1 = ReadFromJson(powerJson, "Power_U1_Power1");
+                model.Power.Power_U1_Power2 = ReadFromJson(powerJson, "Power_U1_Power2");
+                model.Power.Power_U1_Power3 = ReadFromJson(powerJson, "Power_U1_Power3");
+                model.Power.Power_U1_Power5 = ReadFromJson(powerJson, "Power_U1_Power5");
+                model.Power.Power_U1_Power6 = ReadFromJson(powerJson, "Power_U1_Power6");
+                model.Power.Power_U1_Power7 = ReadFromJson(powerJson, "Power_U1_Power7");
+                model.Power.Power_U1_Power9 = ReadFromJson(powerJson, "Power_U1_Power9");
+                model.Power.Power_U1_Power10 = ReadFromJson(powerJson, "Power_U1_Power10");
+                model.Power.Power_U1_Power11 = ReadFromJson(powerJson, "Power_U1_Power11");
+                model.Power.Power_U1_Power13 = ReadFromJson(powerJson, "Power_U1_Power13");
+                model.Power.Power_U1_Power14 = ReadFromJson(powerJson, "Power_U1_Power14");
+                model.Power.Power_U1_Power15 = ReadFromJson(powerJson, "Power_U1_Power15");
                 #endregion
 
                 // Reaching this line only means every lookup ran; true does not mean every key was
@@ -183,9 +183,9 @@ namespace GallaLor.FileHelper
         {
             // The entry text is parsed again on every call, once per key. Text that is not a JSON
             // object throws here, and the caller catches it and reports false.
-            JObject passwordForm = JObject.Parse(configuration);
+            JObject jsonObject = JObject.Parse(configuration);
 
-            foreach (var item in passwordForm)
+            foreach (var item in jsonObject)
             {
                 // Only top-level keys are searched, with an exact, case-sensitive match. For
                 // example, {"Power_V1_Power1": 35} gives 35, and {"Power_V1_Power1": "35"} also
@@ -207,9 +207,9 @@ namespace GallaLor.FileHelper
         {
             // Decimal form of the lookup above, with the same top-level exact-match rule and the
             // same 0 fallback.
-            JObject passwordForm = JObject.Parse(configuration);
+            JObject jsonObject = JObject.Parse(configuration);
 
-            foreach (var item in passwordForm)
+            foreach (var item in jsonObject)
             {
                 if (item.Key == name)
                 {
@@ -233,10 +233,9 @@ namespace GallaLor.FileHelper
         {
             try
             {
-                string str = JsonConvert.SerializeObject(model);
                 // WriteAllText creates the file or replaces its whole content. A missing directory
                 // or denied access throws and ends as false.
-                File.WriteAllText(path, str);
+                File.WriteAllText(path, JsonConvert.SerializeObject(model));
                 return true;
             }
             catch (Exception ex)
