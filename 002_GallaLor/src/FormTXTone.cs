@@ -218,8 +218,8 @@ namespace GallaLor
         }
         private void InitTxToneNumericUpDownControls()
         {
-            // Each sendValueStr lambda reads its box's Value at the moment it is called, not when the
-            // dictionary is built. It puts ten zeros before the DataConvert.DecimalToHexStr
+            // Each sendValueStr lambda reads its box's Value at the moment it is called, not when
+            // the dictionary is built. It puts ten zeros before the DataConvert.DecimalToHexStr
             // result and two zeros after it.
             _TxToneMappings = new Dictionary<NumericUpDown, (TrackBar, Func<string>, Action<int>, string)>
          {
